@@ -1,0 +1,96 @@
+namespace bintest
+{
+    using System;
+    using System.IO.Ports;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public partial class Form1 : Form
+    {
+        private int get_next_value_from_string(ref string tstr, out double value)  //This function gets the next thing in a space separated string of values
+        {
+            int field_byte_count;
+            tstr = tstr.TrimStart(new char[] { ' ' });
+
+            value = 0;
+            string value_string;
+
+            field_byte_count = tstr.IndexOf(' ');
+            // A space at index 0 cannot remain after the trim, so 0 means none was found and we
+            // fall back to LF, then CR.
+            if (field_byte_count <= 0) //Get the position of a space, else of a LF, else of a CR.
+            {
+                field_byte_count = tstr.IndexOf('\n');
+                if (field_byte_count <= 0) field_byte_count = tstr.IndexOf('\r');
+            }
+            if (field_byte_count > 0) value_string = tstr.Remove(field_byte_count); //Get the string we need to convert
+            else value_string = tstr;
+            if (field_byte_count > 0 && tstr.Length > (field_byte_count + 1)) tstr = tstr.Substring(field_byte_count + 1); //Get the remaining string
+            else tstr = "";
+
+            //Try to convert string to number
+            double temp;
+            bool parse_success = double.TryParse(value_string, out temp);
+            if (parse_success)
+            {
+                value = temp;
+
+            }
+            else
+            {
+                // A field like "12.5*xx" keeps only the part before the '*'. Returns -5 if that
+                // part still fails to parse, and -2 if there is no '*'.
+                field_byte_count = value_string.IndexOf('*');
+                if (field_byte_count > 0)
+                {
+                    value_string = value_string.Remove(field_byte_count);
+                    parse_success = double.TryParse(value_string, out temp);
+                    if (parse_success) value = temp;
+                    else return -5;
+                }
+                else return -2;
+            }
+            return 0;
+        }
+
+        private void Binary_protocol_test_button_Click(object sender, EventArgs e)
+        {
+            // Each \x escape becomes one char holding the byte value, including 0xff.
+            string value_string = "\x1\x51\x0\x5\x0\xff\x0\x0\xff";
+            if (BT_SerialPort.IsOpen) BT_SerialPort.Write(value_string);
+        }
+
+        private UInt16 BP_calc_checksum(Byte[] local_tlv_buffer)
+        {
+	        UInt16 checksum= 0;
+	
+	        // Length comes from bytes 2 and 3, with byte 2 weighted by 16, not 256. For the test
+	        // packet (0x00, 0x05) the length is 5, and adding the 4 header bytes gives 9.
+	        int len=(int)(local_tlv_buffer[2]*16+local_tlv_buffer[3]);
+	        len+=4;
+	
+	        checksum=0;
+	        // Sums the bytes from index 4 up to the last two bytes of the packet. The sum wraps
+	        // around at 65536.
+	        for (int i=4;i<(len-2);i++) 
+		        checksum+=local_tlv_buffer[i];
+	        return checksum;
+        }
+
+        private void Show_Term_Window_checkBox_Click(object sender, EventArgs e)
+        {
+            if (Show_Term_Window_checkBox.Checked)
+            {
+                Show_Term_Window_checkBox.Checked = false;
+                Term_window.Visible = false;
+            }
+            else
+            {
+                Show_Term_Window_checkBox.Checked = true;
+                term_window_visible = true;
+                Term_window.Visible = true;
+            }
+            Show_Term_Window_checkBox.Update();
+        }
+    }
+}
