@@ -6,66 +6,6 @@ namespace bintest {
     using System.Windows.Forms;
 
     public partial class Form1 : Form {
-        private const int ESC = 0x1b;
-        private const int COMMA = 0x2c;
-        private const int BP_STAT_RN_BITS = 0x30;
-        private const int OLD_GET_DEVICE_SERNUM = 0x101;
-        private const int OLD_GET_AVAIL_MODES = 0x102;
-        private const int OLD_GET_SOFTWARE_VER = 0x107;
-        private const int OLD_GET_FPGA_VER = 0x109;
-        private const int OLD_GET_BANDS_AVAIL = 0x205;
-        private const int TX_GET_NEW_VP_AVAIL = 0x206;
-        private const int OLD_GET_FREQ_BAND_S_MAX = 0x211;
-        /// <summary>
-        /// Written in decimal, unlike its neighbours; 530 is 0x212, which matches the reference
-        /// list entry for this command.
-        /// </summary>
-        private const int OLD_GET_FREQ_BAND_S_MIN = 530;
-        private const int OLD_GET_FREQ_BAND_L_MAX = 0x213;
-        private const int OLD_GET_FREQ_BAND_L_MIN = 0x214;
-        private const int OLD_GET_FREQ_BAND_U_MAX = 0x215;
-        private const int OLD_GET_FREQ_BAND_U_MIN = 0x216;
-        private const int OLD_GET_FREQ_BAND_C_MAX = 0x21a;
-        private const int OLD_GET_FREQ_BAND_C_MIN = 0x22b;
-        private const int OLD_GET_FREQ_BAND_MID_C_MAX = 0x22e;
-        private const int OLD_GET_FREQ_BAND_MID_C_MIN = 0x22f;
-        private const int TX_SET_MODE = 0x10;
-        private const int TX_SET_BITRATE = 0x11;
-        private const int TX_SET_DATA_POL = 0x12;
-        private const int TX_SET_CLOCK_POL = 0x13;
-        private const int TX_SET_FREQ = 0x17;
-        private const int TX_SET_RAND_ON = 0x2015;
-        private const int TX_SET_DIFF_ENCODE = 0x19;
-        private const int TX_SET_RF_ON = 0x2018;
-        private const int TX_SET_CLOCK_SOURCE = 0x2019;
-        private const int TX_SET_INT_CLOCK = 0x201a;
-        private const int TX_SET_DATA_SOURCE = 0x201b;
-        private const int TX_SET_INT_DATA = 0x201c;
-        private const int TX_SET_FREQSTEP = 0x32;
-        private const int TX_SET_VAR_POWER = 0x201d;
-        private const int TX_SET_VAR_POWER_NEW = 0x201e;
-        private const int TX_GET_MODE = 0x90;
-        private const int TX_GET_BITRATE = 0x91;
-        private const int TX_GET_DATA_POL = 0x92;
-        private const int TX_GET_CLOCK_POL = 0x93;
-        private const int TX_GET_FREQ = 0x97;
-        private const int TX_GET_RAND_ON = 0x2095;
-        private const int TX_GET_DIFF_ENCODE = 0x99;
-        private const int TX_GET_RF_ON = 0x2098;
-        private const int TX_GET_CLOCK_SOURCE = 0x2099;
-        private const int TX_GET_INT_CLOCK = 0x209a;
-        private const int TX_GET_DATA_SOURCE = 0x209b;
-        private const int TX_GET_INT_DATA = 0x209c;
-        private const int TX_GET_TEMP = 0x9a;
-        private const int TX_GET_FREQSTEP = 0xb2;
-        private const int TX_GET_VAR_POWER = 0x221d;
-        private const int TX_GET_VAR_POWER_NEW = 0x221e;
-        private const int TX_GET_INT_CLOCK_MAX = 0x209e;
-        private const int TX_GET_INT_CLOCK_MIN = 0x209f;
-        private const int TX_SAVE_CMD = 0x40;
-        private const int TX_GET_CONFIG_STATUS = 0x2107;
-        private const int TX_GET_POWER_STATUS = 0x2108;
-        private Msg_Box mbox_Leg_cmds;
 
         /// <summary>
         /// Toggles the reference window: a second click while it is visible hides it, otherwise its
@@ -109,7 +49,7 @@ namespace bintest {
         /// of the click.
         /// </summary>
         private void Show_Windows_Comm_Ports_button_Click(object sender, EventArgs e) {
-            this.GetAvailableComPorts();
+            GetAvailableComPorts();
             string str = "";
             // Only the first last_port_strings.Length entries are visited; this relies on
             // GetAvailableComPorts leaving the array non-null, and any unused slots still print as
@@ -198,13 +138,16 @@ namespace bintest {
                 this.dual_cmd = dual;
                 this.Test_status = stat;
             }
+            public RT_ELEMENT_STRUCT(Enum tag, string tg_data, Button c, bool pass, bool get_c)
+                : this(Convert.ToInt32(tag), tg_data, c, null, null, pass, get_c, false, null) {
+            }
         }
 
         /// <summary>
         /// Holds the whole regression run: its steps, whether to stop on error, the overall result
         /// and the fail count.
         /// </summary>
-        public struct REGRESSION_TEST_STRUCT {
+        public class REGRESSION_TEST_STRUCT {
             public RT_ELEMENT_STRUCT[] BP_RT;
             public bool error_stop;
             public bool test_pass;

@@ -20,7 +20,7 @@ namespace bintest
             // to encapsulate all of the test cases specific to this
             // regression test.  This will provide a general means to check
             // entire regression test status.
-            this.legacy_rt_elements = new RT_ELEMENT_STRUCT[0];
+            legacy_rt_elements = new RT_ELEMENT_STRUCT[0];
             // Construct the regression test case specific structures.
             int i = 0;
             // Each block must start by growing the array by one, because the slot at i does not
@@ -537,7 +537,7 @@ namespace bintest
             // exactly these 48 entries.
             legacy_rt_elements[i++].Test_status = "None Yet";
             // Must be constructed after all elements are initialized so the lengths are good.
-            this.legacy_rt = new REGRESSION_TEST_STRUCT(this.legacy_rt_elements, true, false,
+            legacy_rt = new REGRESSION_TEST_STRUCT(legacy_rt_elements, true, false,
                                                                 "None Yet", false, 0, 0);
         }
 

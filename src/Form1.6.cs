@@ -191,7 +191,7 @@ namespace bintest
                     string s; // Debug answer
                     // Only the first tag is named in the header line, even when the frame holds
                     // several.
-                    string tag_name = convert_BP_tag_to_name(rx_tlv.tag[0]);
+                    string tag_name = get_bp_tag_name(rx_tlv.tag[0]);
                     s = "Bin prot " + rx_tlv.tag[0].ToString("X4")
                                 + "h tag (" + tag_name + ") msg received >";
                     add_line_to_BP_rx_display(ref s);

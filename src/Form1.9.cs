@@ -1955,7 +1955,7 @@ namespace bintest
            
             // The test frames have already named themselves. All others are named from their tag.
             if (tx_msg_type == "")
-                tx_msg_type = convert_BP_tag_to_name(BP_sent_msg_first_tag);
+                tx_msg_type = get_bp_tag_name(BP_sent_msg_first_tag);
 
             tx_tlv.tag[0] = BP_sent_msg_first_tag;      // first tag in payload, easier to send to GUI 
             // The length bytes must be in place before BP_calc_checksum runs on tlv_buffer, so

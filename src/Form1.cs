@@ -122,6 +122,17 @@ namespace bintest
         private const int BP_TAG_LIMIT_EXCEEDED = 7;
         private const int BP_MISSING_OPTION = 8;
 
+        /* Tags of the device's replies that carry those response codes.
+         */
+        private const int BP_NAK_TAG = BP_NAK;
+        private const int BP_NAK_BAD_ID_TAG = BP_NAK_BAD_ID;
+        private const int BP_TX_ACK_TAG = BP_ACK;
+        private const int BP_UNKNOWN_TAG_TAG = BP_UNKNOWN_TAG;
+        private const int BP_INVALID_TAG_TAG = BP_INVALID_TAG;
+        private const int BP_INVALID_TAG_DATA_TAG = BP_INVALID_TAG_DATA;
+        private const int BP_TAG_LIMIT_EXCEEDED_TAG = BP_TAG_LIMIT_EXCEEDED;
+        private const int BP_MISSING_OPTION_TAG = BP_MISSING_OPTION;
+
         /// <summary>
         /// 0xFFFF is the largest two-byte tag value and lies outside every tag range defined in
         /// this class, so it never matches a real tag.
@@ -164,6 +175,7 @@ namespace bintest
         private const int BP_MAX_RETRIES = 3;
         private const int BP_CHAR_TIMEOUT_TIME_MS = 100;  /* mSec. per char. */
         private const byte TELVONIX_TRANSMITTER_ID = 0x53;  /* TELVONIX_MAIN */
+        private const byte BP_SND_ID = TELVONIX_TRANSMITTER_ID;  /* id of the device the messages are sent to */
 
         /* BP_Tags for getting information from the device.
          */
@@ -1059,6 +1071,357 @@ namespace bintest
         private string log_filename = null;
         private string BP_log_filename = null;
         private Term Term_window = null;
+        private System.IO.FileStream filestream = null;
+        private System.IO.FileStream BP_filestream = null;
+        private System.IO.FileStream RT_filestream = null;
+        private string regression_test_fname;
+        private string rx_status_string = "";
+        private string tx_status_string = "";
+        private bool new_rx_status = false;
+        private bool new_tx_status = false;
+        private bool get_info_enabled = false;
+        private int BP_getinfo_msg_number = 0;
+        private bool magic_is_real = false;
+        private float BP_Version = 1.0F;
+        private int dtx_current_channel = 0;
+        private char sprx_tchar;
+
+        /* Receive state machine and the RX_tlv ring: handle_binary_cmd fills RX_tlv[next_rxtlv_in],
+         * timer1 parses RX_tlv[next_rxtlv_out].
+         */
+        private int bp_current_state = 0;
+        private int next_rxtlv_in = 0;
+        private int next_rxtlv_out = 0;
+        private ushort last_received_BP_tag;
+
+        /* The message last sent.
+         */
+        private ushort BP_sent_msg_first_tag;
+        private byte BP_sent_msg_first_tag_len;
+        private int BP_sent_msg_payload_length;
+
+        /* Tags the reply switch in parse_binary_msg shares with the legacy devices.
+         */
+        private static class Rx_Legacy
+        {
+            public const int BP_GET_BP_VERSION = Form1.BP_GET_BP_VERSION;
+            public const int BP_GET_DEVICE_MODELNUM = Form1.BP_GET_DEVICE_MODELNUM;
+            public const int BP_GET_DEVICE_SERNUM = Form1.BP_GET_DEVICE_SERNUM;
+            public const int BP_GET_SOFTWARE_VER = Form1.BP_GET_SOFTWARE_VER;
+            public const int BP_GET_FPGA_VER = Form1.BP_GET_FPGA_VER;
+            public const int BP_GET_AVAIL_MODES = Form1.BP_GET_AVAIL_MODES;
+            public const int BP_GET_BITRATE_RANGE = Form1.BP_GET_BITRATE_RANGE;
+            public const int BP_GET_FREQ_BANDS = Form1.BP_GET_FREQ_BANDS;
+            public const int BP_GET_L_BAND_RANGE = Form1.BP_GET_L_BAND_RANGE;
+            public const int BP_GET_U_BAND_RANGE = Form1.BP_GET_U_BAND_RANGE;
+            public const int BP_GET_M_BAND_RANGE = Form1.BP_GET_M_BAND_RANGE;
+            public const int BP_GET_LS_BAND_RANGE = Form1.BP_GET_LS_BAND_RANGE;
+            public const int BP_GET_US_BAND_RANGE = Form1.BP_GET_US_BAND_RANGE;
+            public const int BP_GET_C_BAND_RANGE = Form1.BP_GET_C_BAND_RANGE;
+            public const int BP_GET_MC_BAND_RANGE = Form1.BP_GET_MC_BAND_RANGE;
+            public const int BP_GET_EX_BAND_RANGE = Form1.BP_GET_EX_BAND_RANGE;
+            public const int BP_GET_MODE = Form1.BP_GET_MODE;
+            public const int BP_GET_CF_BR = Form1.BP_GET_CF_BR;
+            public const int BP_GET_DATA_POL = Form1.BP_GET_DATA_POL;
+            public const int BP_GET_CLOCK_POL = Form1.BP_GET_CLOCK_POL;
+            public const int BP_GET_FREQ = Form1.BP_GET_FREQ;
+            public const int BP_GET_RAND_ON = Form1.BP_GET_RAND_ON;
+            public const int BP_GET_DIFF_ENCODE = Form1.BP_GET_DIFF_ENCODE;
+            public const int BP_GET_RF_STATE = Form1.BP_GET_RF_STATE;
+            public const int BP_GET_CLOCK_SOURCE = Form1.BP_GET_CLOCK_SOURCE;
+            public const int BP_GET_INT_CLOCK = Form1.BP_GET_INT_CLOCK;
+            public const int BP_GET_DATA_SOURCE = Form1.BP_GET_DATA_SOURCE;
+            public const int BP_GET_INT_DATA = Form1.BP_GET_INT_DATA;
+            public const int BP_GET_FREQSTEP = Form1.BP_GET_FREQSTEP;
+            public const int BP_GET_VAR_POWER_NEW = Form1.BP_GET_VAR_POWER_NEW;
+            public const int BP_GET_HP_LEVEL = Form1.BP_GET_HP_LEVEL;
+            public const int BP_GET_LP_LEVEL = Form1.BP_GET_LP_LEVEL;
+            public const int BP_GET_LDPC_STATE = Form1.BP_GET_LDPC_STATE;
+            public const int BP_GET_CC_STATE = Form1.BP_GET_CC_STATE;
+            public const int BP_GET_MC_STATE = Form1.BP_GET_MC_STATE;
+            public const int BP_GET_CDE_STATE = Form1.BP_GET_CDE_STATE;
+            public const int BP_GET_CD_VALUE = Form1.BP_GET_CD_VALUE;
+            public const int BP_GET_MS_VALUE = Form1.BP_GET_MS_VALUE;
+            public const int BP_GET_AC_ENABLE = Form1.BP_GET_AC_ENABLE;
+            public const int BP_GET_CF_DISABLE = Form1.BP_GET_CF_DISABLE;
+            public const int BP_GET_RZ_STATE = Form1.BP_GET_RZ_STATE;
+            public const int BP_GET_OC_STATE = Form1.BP_GET_OC_STATE;
+            public const int BP_GET_BP_PASSTHRU_ENABLE = Form1.BP_GET_BP_PASSTHRU_ENABLE;
+            public const int LEGACY_GET_SERNUM = OLD_GET_DEVICE_SERNUM;
+            public const int LEGACY_GET_AVAIL_MODES = OLD_GET_AVAIL_MODES;
+            public const int LEGACY_GET_BITRATE_MAX = OLD_GET_BITRATE_MAX;
+            public const int LEGACY_GET_BITRATE_MIN = OLD_GET_BITRATE_MIN;
+            public const int LEGACY_GET_SOFTVER = OLD_GET_SOFTWARE_VER;
+            public const int LEGACY_GET_FPGAVER = OLD_GET_FPGA_VER;
+            public const int LEGACY_GET_BAND_AVAIL = OLD_GET_BANDS_AVAIL;
+            public const int LEGACY_GET_FREQ_BAND = OLD_GET_FREQ_BANDS;
+            public const int LEGACY_GET_FREQ_BAND_S_MAX = OLD_GET_FREQ_BAND_S_MAX;
+            public const int LEGACY_GET_FREQ_BAND_S_MIN = OLD_GET_FREQ_BAND_S_MIN;
+            public const int LEGACY_GET_FREQ_BAND_L_MAX = OLD_GET_FREQ_BAND_L_MAX;
+            public const int LEGACY_GET_FREQ_BAND_L_MIN = OLD_GET_FREQ_BAND_L_MIN;
+            public const int LEGACY_GET_FREQ_BAND_U_MAX = OLD_GET_FREQ_BAND_U_MAX;
+            public const int LEGACY_GET_FREQ_BAND_U_MIN = OLD_GET_FREQ_BAND_U_MIN;
+            public const int LEGACY_GET_FREQ_BAND_C_MAX = OLD_GET_FREQ_BAND_C_MAX;
+            public const int LEGACY_GET_FREQ_BAND_C_MIN = OLD_GET_FREQ_BAND_C_MIN;
+            public const int LEGACY_GET_FREQ_BAND_MID_C_MAX = OLD_GET_FREQ_BAND_MID_C_MAX;
+            public const int LEGACY_GET_FREQ_BAND_MID_C_MIN = OLD_GET_FREQ_BAND_MID_C_MIN;
+        }
+
+        /* Tags of the x.xx transmitters' replies; a set is acknowledged by echoing its tag.
+         */
+        private static class Rx_x_xx
+        {
+            public const int TX_GET_NEW_VP_AVAIL = Form1.TX_GET_NEW_VP_AVAIL;
+            public const int TX_GET_MODE = Form1.TX_GET_MODE;
+            public const int TX_GET_DATA_POL = Form1.TX_GET_DATA_POL;
+            public const int TX_GET_CLOCK_POL = Form1.TX_GET_CLOCK_POL;
+            public const int TX_GET_FREQ = Form1.TX_GET_FREQ;
+            public const int TX_GET_RAND_ON = Form1.TX_GET_RAND_ON;
+            public const int TX_GET_DIFF_ENCODE = Form1.TX_GET_DIFF_ENCODE;
+            public const int TX_GET_RF_ON = Form1.TX_GET_RF_ON;
+            public const int TX_GET_CLOCK_SOURCE = Form1.TX_GET_CLOCK_SOURCE;
+            public const int TX_GET_INT_CLOCK = Form1.TX_GET_INT_CLOCK;
+            public const int TX_GET_DATA_SOURCE = Form1.TX_GET_DATA_SOURCE;
+            public const int TX_GET_INT_DATA = Form1.TX_GET_INT_DATA;
+            public const int TX_GET_TEMP = Form1.TX_GET_TEMP;
+            public const int TX_GET_FREQSTEP = Form1.TX_GET_FREQSTEP;
+            public const int TX_GET_VAR_POWER = Form1.TX_GET_VAR_POWER;
+            public const int TX_GET_VAR_POWER_NEW = Form1.TX_GET_VAR_POWER_NEW;
+            public const int TX_GET_INT_CLOCK_MAX = Form1.TX_GET_INT_CLOCK_MAX;
+            public const int TX_GET_INT_CLOCK_MIN = Form1.TX_GET_INT_CLOCK_MIN;
+            public const int TX_SAVE_CMD = Form1.TX_SAVE_CMD;
+            public const int TX_GET_CONFIG_STATUS = Form1.TX_GET_CONFIG_STATUS;
+            public const int TX_GET_POWER_STATUS = Form1.TX_GET_POWER_STATUS;
+            public const int TX_SET_MODE_ACK = TX_SET_MODE;
+            public const int TX_SET_DATA_POL_ACK = TX_SET_DATA_POL;
+            public const int TX_SET_CLOCK_POL_ACK = TX_SET_CLOCK_POL;
+            public const int TX_SET_FREQ_ACK = TX_SET_FREQ;
+            public const int TX_SET_RAND_ON_ACK = TX_SET_RAND_ON;
+            public const int TX_SET_DIFF_ENCODE_ACK = TX_SET_DIFF_ENCODE;
+            public const int TX_SET_RF_ON_ACK = TX_SET_RF_ON;
+            public const int TX_SET_CLOCK_SOURCE_ACK = TX_SET_CLOCK_SOURCE;
+            public const int TX_SET_INT_CLOCK_ACK = TX_SET_INT_CLOCK;
+            public const int TX_SET_DATA_SOURCE_ACK = TX_SET_DATA_SOURCE;
+            public const int TX_SET_INT_DATA_ACK = TX_SET_INT_DATA;
+            public const int TX_SET_VAR_POWER_ACK = TX_SET_VAR_POWER;
+            public const int TX_SET_VAR_POWER_NEW_ACK = TX_SET_VAR_POWER_NEW;
+        }
+
+        /* Pattern codes of BP_GET_INT_DATA (the BP_*_PATTERN values).
+         */
+        private enum DATA_TYPES
+        {
+            DATA_SOURCE_CUSTOM_MSG = BP_USER_PATTERN,
+            DATA_SOURCE_MARK = BP_MARK_PATTERN,
+            DATA_SOURCE_SPACE = BP_SPACE_PATTERN,
+            DATA_SOURCE_ALT01 = BP_ALT01_PATTERN,
+            DATA_SOURCE_PN6 = BP_PN6_PATTERN,
+            DATA_SOURCE_PN9 = BP_PN9_PATTERN,
+            DATA_SOURCE_PN11 = BP_PN11_PATTERN,
+            DATA_SOURCE_PN15 = BP_PN15_PATTERN,
+            DATA_SOURCE_PN17 = BP_PN17_PATTERN,
+            DATA_SOURCE_PN20 = BP_PN20_PATTERN,
+            DATA_SOURCE_PN23 = BP_PN23_PATTERN,
+            DATA_SOURCE_PN31 = BP_PN31_PATTERN
+        }
+
+        /* LDPC code names, indexed by the code number (BP_LD_CODE_0 .. 5; the 3-bit field also
+         * holds 6 and 7).
+         */
+        private BP_LDPC_NAME_TYPE[] LDPC_codes = {
+            new BP_LDPC_NAME_TYPE(BP_LD_CODE_0, "3/4, no scram"),
+            new BP_LDPC_NAME_TYPE(BP_LD_CODE_1, "7/8, no scram"),
+            new BP_LDPC_NAME_TYPE(BP_LD_CODE_2, "1/2, scram"),
+            new BP_LDPC_NAME_TYPE(BP_LD_CODE_3, "1/2, no scram"),
+            new BP_LDPC_NAME_TYPE(BP_LD_CODE_4, "1/3, scram"),
+            new BP_LDPC_NAME_TYPE(BP_LD_CODE_5, "1/3, no scram"),
+            new BP_LDPC_NAME_TYPE(6, "undefined"),
+            new BP_LDPC_NAME_TYPE(7, "undefined")
+        };
+
+        /* Items of the device's get info answer on its console.
+         */
+        private enum DecodeGetInfoType
+        {
+            Firmware,
+            FPGA,
+            Serial,
+            HardwarePCBREV,
+            BPArevision,
+            CustomerPN,
+            CustomerName,
+            ContractNumber,
+            AVailableModes,
+            FreqBands,
+            BPVersion
+        }
+
+        /* Names that start the device's console lines for those items (in *_STR order), and the
+         * item each one names.
+         */
+        private string[] resp_name = {
+            "Firmware Version:", "FPGA Version:", "Serial Number:", "Customer Part Number:",
+            "Customer Name:", "Contract Number:", "HW Revision:", "Model Number:",
+            "Available Modes:", "Freq Bands:", "BP Version:"
+        };
+        private int[] resp_code = {
+            (int)DecodeGetInfoType.Firmware, (int)DecodeGetInfoType.FPGA, (int)DecodeGetInfoType.Serial,
+            (int)DecodeGetInfoType.CustomerPN, (int)DecodeGetInfoType.CustomerName,
+            (int)DecodeGetInfoType.ContractNumber, (int)DecodeGetInfoType.HardwarePCBREV,
+            (int)DecodeGetInfoType.BPArevision, (int)DecodeGetInfoType.AVailableModes,
+            (int)DecodeGetInfoType.FreqBands, (int)DecodeGetInfoType.BPVersion
+        };
+
+        /* Names of the tags the program sends and receives, for the displays and the logs.
+         */
+        private BP_TAG_NAME_TYPE[] BP_tags = {
+            new BP_TAG_NAME_TYPE(0x0001, "BP_NAK"),
+            new BP_TAG_NAME_TYPE(0x0002, "BP_NAK_BAD_ID"),
+            new BP_TAG_NAME_TYPE(0x0003, "BP_ACK"),
+            new BP_TAG_NAME_TYPE(0x0004, "BP_UNKNOWN_TAG"),
+            new BP_TAG_NAME_TYPE(0x0005, "BP_INVALID_TAG"),
+            new BP_TAG_NAME_TYPE(0x0006, "BP_INVALID_TAG_DATA"),
+            new BP_TAG_NAME_TYPE(0x0007, "BP_TAG_LIMIT_EXCEEDED"),
+            new BP_TAG_NAME_TYPE(0x0008, "BP_MISSING_OPTION"),
+            new BP_TAG_NAME_TYPE(0xFFFF, "BP_BAD_TAG_ID"),
+            new BP_TAG_NAME_TYPE(0x0100, "OLD_GET_DEVICE_PARTNUM"),
+            new BP_TAG_NAME_TYPE(0x2100, "TX_GET_DEVICE_PARTNUM"),
+            new BP_TAG_NAME_TYPE(0x0103, "OLD_GET_BITRATE_MAX"),
+            new BP_TAG_NAME_TYPE(0x0104, "OLD_GET_BITRATE_MIN"),
+            new BP_TAG_NAME_TYPE(0x0210, "OLD_GET_FREQ_BANDS"),
+            new BP_TAG_NAME_TYPE(0x0032, "TX_SET_FREQSTEP"),
+            new BP_TAG_NAME_TYPE(0x0011, "TX_SET_BITRATE"),
+            new BP_TAG_NAME_TYPE(0x4000, "BP_GET_BP_VERSION"),
+            new BP_TAG_NAME_TYPE(0x4001, "BP_GET_DEVICE_MODELNUM"),
+            new BP_TAG_NAME_TYPE(0x4002, "BP_GET_DEVICE_SERNUM"),
+            new BP_TAG_NAME_TYPE(0x4003, "BP_GET_SOFTWARE_VER"),
+            new BP_TAG_NAME_TYPE(0x4004, "BP_GET_FPGA_VER"),
+            new BP_TAG_NAME_TYPE(0x4100, "BP_GET_AVAIL_MODES"),
+            new BP_TAG_NAME_TYPE(0x4101, "BP_GET_BITRATE_RANGE"),
+            new BP_TAG_NAME_TYPE(0x4104, "BP_GET_FREQ_BANDS"),
+            new BP_TAG_NAME_TYPE(0x4105, "BP_GET_L_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x4106, "BP_GET_U_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x4107, "BP_GET_M_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x4108, "BP_GET_LS_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x4109, "BP_GET_US_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x410A, "BP_GET_C_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x410B, "BP_GET_MC_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x410C, "BP_GET_EX_BAND_RANGE"),
+            new BP_TAG_NAME_TYPE(0x4201, "BP_GET_MODE"),
+            new BP_TAG_NAME_TYPE(0x4202, "BP_GET_CF_BR"),
+            new BP_TAG_NAME_TYPE(0x4203, "BP_GET_DATA_POL"),
+            new BP_TAG_NAME_TYPE(0x4204, "BP_GET_CLOCK_POL"),
+            new BP_TAG_NAME_TYPE(0x4205, "BP_GET_FREQ"),
+            new BP_TAG_NAME_TYPE(0x4206, "BP_GET_RAND_ON"),
+            new BP_TAG_NAME_TYPE(0x4207, "BP_GET_DIFF_ENCODE"),
+            new BP_TAG_NAME_TYPE(0x4208, "BP_GET_RF_STATE"),
+            new BP_TAG_NAME_TYPE(0x4209, "BP_GET_CLOCK_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x420A, "BP_GET_INT_CLOCK"),
+            new BP_TAG_NAME_TYPE(0x420B, "BP_GET_DATA_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x420C, "BP_GET_INT_DATA"),
+            new BP_TAG_NAME_TYPE(0x420D, "BP_GET_FREQSTEP"),
+            new BP_TAG_NAME_TYPE(0x420F, "BP_GET_VAR_POWER_NEW"),
+            new BP_TAG_NAME_TYPE(0x4210, "BP_GET_HP_LEVEL"),
+            new BP_TAG_NAME_TYPE(0x4211, "BP_GET_LP_LEVEL"),
+            new BP_TAG_NAME_TYPE(0x4212, "BP_GET_LDPC_STATE"),
+            new BP_TAG_NAME_TYPE(0x4213, "BP_GET_CC_STATE"),
+            new BP_TAG_NAME_TYPE(0x4214, "BP_GET_MC_STATE"),
+            new BP_TAG_NAME_TYPE(0x4215, "BP_GET_CDE_STATE"),
+            new BP_TAG_NAME_TYPE(0x4216, "BP_GET_CD_VALUE"),
+            new BP_TAG_NAME_TYPE(0x4217, "BP_GET_MS_VALUE"),
+            new BP_TAG_NAME_TYPE(0x4250, "BP_GET_AC_ENABLE"),
+            new BP_TAG_NAME_TYPE(0x4251, "BP_GET_CF_DISABLE"),
+            new BP_TAG_NAME_TYPE(0x4252, "BP_GET_RZ_STATE"),
+            new BP_TAG_NAME_TYPE(0x4253, "BP_GET_OC_STATE"),
+            new BP_TAG_NAME_TYPE(0x4254, "BP_GET_BP_PASSTHRU_ENABLE"),
+            new BP_TAG_NAME_TYPE(0x4300, "BP_GET_TEMP"),
+            new BP_TAG_NAME_TYPE(0x4301, "BP_GET_STATUS_1"),
+            new BP_TAG_NAME_TYPE(0x4302, "BP_GET_DETECTED_BITRATE"),
+            new BP_TAG_NAME_TYPE(0x4303, "BP_GET_DRAIN_V_AND_I"),
+            new BP_TAG_NAME_TYPE(0x4400, "BP_DTX_GET_CHANNEL"),
+            new BP_TAG_NAME_TYPE(0x5000, "BP_SAVE_CMD"),
+            new BP_TAG_NAME_TYPE(0x5100, "BP_RECALL_CMD"),
+            new BP_TAG_NAME_TYPE(0x5001, "BP_SET_MODE"),
+            new BP_TAG_NAME_TYPE(0x5002, "BP_SET_CF_BR"),
+            new BP_TAG_NAME_TYPE(0x5003, "BP_SET_DATA_POL"),
+            new BP_TAG_NAME_TYPE(0x5004, "BP_SET_CLOCK_POL"),
+            new BP_TAG_NAME_TYPE(0x5005, "BP_SET_FREQ"),
+            new BP_TAG_NAME_TYPE(0x5006, "BP_SET_RAND_ON"),
+            new BP_TAG_NAME_TYPE(0x5007, "BP_SET_DIFF_ENCODE"),
+            new BP_TAG_NAME_TYPE(0x5008, "BP_SET_RF_ON"),
+            new BP_TAG_NAME_TYPE(0x5009, "BP_SET_CLOCK_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x500A, "BP_SET_INT_CLOCK"),
+            new BP_TAG_NAME_TYPE(0x500B, "BP_SET_DATA_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x500C, "BP_SET_INT_DATA"),
+            new BP_TAG_NAME_TYPE(0x500D, "BP_SET_FREQSTEP"),
+            new BP_TAG_NAME_TYPE(0x500F, "BP_SET_VAR_POWER_NEW"),
+            new BP_TAG_NAME_TYPE(0x5010, "BP_SET_HP_LEVEL"),
+            new BP_TAG_NAME_TYPE(0x5011, "BP_SET_LP_LEVEL"),
+            new BP_TAG_NAME_TYPE(0x5012, "BP_SET_LDPC_STATE"),
+            new BP_TAG_NAME_TYPE(0x5013, "BP_SET_CC_STATE"),
+            new BP_TAG_NAME_TYPE(0x5014, "BP_SET_MC_STATE"),
+            new BP_TAG_NAME_TYPE(0x5015, "BP_SET_CDE_STATE"),
+            new BP_TAG_NAME_TYPE(0x5016, "BP_SET_CD_VALUE"),
+            new BP_TAG_NAME_TYPE(0x5017, "BP_SET_MS_VALUE"),
+            new BP_TAG_NAME_TYPE(0x5250, "BP_SET_AC_ENABLE"),
+            new BP_TAG_NAME_TYPE(0x5251, "BP_SET_CF_DISABLE"),
+            new BP_TAG_NAME_TYPE(0x5252, "BP_SET_RZ_STATE"),
+            new BP_TAG_NAME_TYPE(0x5253, "BP_SET_OC_STATE"),
+            new BP_TAG_NAME_TYPE(0x5254, "BP_SET_BP_PASSTHRU_ENABLE"),
+            new BP_TAG_NAME_TYPE(0x5400, "BP_DTX_SET_CHANNEL"),
+            new BP_TAG_NAME_TYPE(0x5401, "BP_SEND_ASCII_PASSTHRU_MSG"),
+            new BP_TAG_NAME_TYPE(0x5402, "BP_ASCII_PASSTHRU_MSG"),
+            new BP_TAG_NAME_TYPE(0x0101, "OLD_GET_DEVICE_SERNUM"),
+            new BP_TAG_NAME_TYPE(0x0107, "OLD_GET_SOFTWARE_VER"),
+            new BP_TAG_NAME_TYPE(0x0109, "OLD_GET_FPGA_VER"),
+            new BP_TAG_NAME_TYPE(0x0102, "OLD_GET_AVAIL_MODES"),
+            new BP_TAG_NAME_TYPE(0x0205, "OLD_GET_BANDS_AVAIL"),
+            new BP_TAG_NAME_TYPE(0x0206, "TX_GET_NEW_VP_AVAIL"),
+            new BP_TAG_NAME_TYPE(0x2107, "TX_GET_CONFIG_STATUS"),
+            new BP_TAG_NAME_TYPE(0x2108, "TX_GET_POWER_STATUS"),
+            new BP_TAG_NAME_TYPE(0x0097, "TX_GET_FREQ"),
+            new BP_TAG_NAME_TYPE(0x0090, "TX_GET_MODE"),
+            new BP_TAG_NAME_TYPE(0x0091, "TX_GET_BITRATE"),
+            new BP_TAG_NAME_TYPE(0x209A, "TX_GET_INT_CLOCK"),
+            new BP_TAG_NAME_TYPE(0x209C, "TX_GET_INT_DATA"),
+            new BP_TAG_NAME_TYPE(0x2099, "TX_GET_CLOCK_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x209B, "TX_GET_DATA_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x0099, "TX_GET_DIFF_ENCODE"),
+            new BP_TAG_NAME_TYPE(0x0093, "TX_GET_CLOCK_POL"),
+            new BP_TAG_NAME_TYPE(0x0092, "TX_GET_DATA_POL"),
+            new BP_TAG_NAME_TYPE(0x2098, "TX_GET_RF_ON"),
+            new BP_TAG_NAME_TYPE(0x009A, "TX_GET_TEMP"),
+            new BP_TAG_NAME_TYPE(0x00B2, "TX_GET_FREQSTEP"),
+            new BP_TAG_NAME_TYPE(0x2095, "TX_GET_RAND_ON"),
+            new BP_TAG_NAME_TYPE(0x221D, "TX_GET_VAR_POWER"),
+            new BP_TAG_NAME_TYPE(0x221E, "TX_GET_VAR_POWER_NEW"),
+            new BP_TAG_NAME_TYPE(0x209E, "TX_GET_INT_CLOCK_MAX"),
+            new BP_TAG_NAME_TYPE(0x209F, "TX_GET_INT_CLOCK_MIN"),
+            new BP_TAG_NAME_TYPE(0x0211, "OLD_GET_FREQ_BAND_S_MAX"),
+            new BP_TAG_NAME_TYPE(0x0212, "OLD_GET_FREQ_BAND_S_MIN"),
+            new BP_TAG_NAME_TYPE(0x0213, "OLD_GET_FREQ_BAND_L_MAX"),
+            new BP_TAG_NAME_TYPE(0x0214, "OLD_GET_FREQ_BAND_L_MIN"),
+            new BP_TAG_NAME_TYPE(0x0215, "OLD_GET_FREQ_BAND_U_MAX"),
+            new BP_TAG_NAME_TYPE(0x0216, "OLD_GET_FREQ_BAND_U_MIN"),
+            new BP_TAG_NAME_TYPE(0x021A, "OLD_GET_FREQ_BAND_C_MAX"),
+            new BP_TAG_NAME_TYPE(0x022B, "OLD_GET_FREQ_BAND_C_MIN"),
+            new BP_TAG_NAME_TYPE(0x022E, "OLD_GET_FREQ_BAND_MID_C_MAX"),
+            new BP_TAG_NAME_TYPE(0x022F, "OLD_GET_FREQ_BAND_MID_C_MIN"),
+            new BP_TAG_NAME_TYPE(0x0040, "TX_SAVE_CMD"),
+            new BP_TAG_NAME_TYPE(0x0017, "TX_SET_FREQ"),
+            new BP_TAG_NAME_TYPE(0x0010, "TX_SET_MODE"),
+            new BP_TAG_NAME_TYPE(0x201A, "TX_SET_INT_CLOCK"),
+            new BP_TAG_NAME_TYPE(0x201C, "TX_SET_INT_DATA"),
+            new BP_TAG_NAME_TYPE(0x2019, "TX_SET_CLOCK_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x201B, "TX_SET_DATA_SOURCE"),
+            new BP_TAG_NAME_TYPE(0x0019, "TX_SET_DIFF_ENCODE"),
+            new BP_TAG_NAME_TYPE(0x0013, "TX_SET_CLOCK_POL"),
+            new BP_TAG_NAME_TYPE(0x0012, "TX_SET_DATA_POL"),
+            new BP_TAG_NAME_TYPE(0x2018, "TX_SET_RF_ON"),
+            new BP_TAG_NAME_TYPE(0x2015, "TX_SET_RAND_ON"),
+            new BP_TAG_NAME_TYPE(0x201D, "TX_SET_VAR_POWER"),
+            new BP_TAG_NAME_TYPE(0x201E, "TX_SET_VAR_POWER_NEW")
+        };
 
         /// <summary>
         /// These are static and start as null, so one set of regression results exists per process

@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Forms;
+
+namespace bintest
+{
+    /* The device's console: RecvdDataTextBox shows the console lines Form1 hands it, and a line
+     * typed into SentDataTextBox goes to the device on Enter. Key presses are kept for timer2,
+     * which passes them to Form1.process_keys.
+     */
+    public partial class Term : Form
+    {
+        public System.Windows.Forms.TextBox RecvdDataTextBox;
+        public System.Windows.Forms.TextBox SentDataTextBox;
+        public bool keypressed = false;
+        public Keys KeyCode;
+        public Keys KeyData;
+        public Keys KeyModifiers;
+        public int KeyValue;
+
+        public Term()
+        {
+            this.RecvdDataTextBox = new System.Windows.Forms.TextBox();
+            this.SentDataTextBox = new System.Windows.Forms.TextBox();
+            this.SuspendLayout();
+            this.RecvdDataTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RecvdDataTextBox.Multiline = true;
+            this.RecvdDataTextBox.Name = "RecvdDataTextBox";
+            this.RecvdDataTextBox.ReadOnly = true;
+            this.RecvdDataTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.RecvdDataTextBox.TabIndex = 1;
+            this.SentDataTextBox.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.SentDataTextBox.Multiline = true;
+            this.SentDataTextBox.AcceptsReturn = true;
+            this.SentDataTextBox.Name = "SentDataTextBox";
+            this.SentDataTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.SentDataTextBox.Size = new System.Drawing.Size(600, 100);
+            this.SentDataTextBox.TabIndex = 0;
+            this.SentDataTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SentDataTextBox_KeyDown);
+            this.ClientSize = new System.Drawing.Size(600, 450);
+            this.Controls.Add(this.RecvdDataTextBox);
+            this.Controls.Add(this.SentDataTextBox);
+            this.KeyPreview = true;
+            this.Name = "Term";
+            this.Text = "Terminal";
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Term_KeyUp);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Term_FormClosing);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        // Enter sends the line being typed; the text stays in the box until Clear Tx Data.
+        private void SentDataTextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && Form1.BT_SerialPort.IsOpen)
+            {
+                int line = SentDataTextBox.GetLineFromCharIndex(SentDataTextBox.SelectionStart);
+                string[] lines = SentDataTextBox.Lines;
+                Form1.BT_SerialPort.WriteLine(line < lines.Length ? lines[line] : "");
+            }
+        }
+
+        private void Term_KeyUp(object sender, KeyEventArgs e)
+        {
+            KeyCode = e.KeyCode;
+            KeyData = e.KeyData;
+            KeyModifiers = e.Modifiers;
+            KeyValue = e.KeyValue;
+            keypressed = true;
+        }
+
+        // Closing only tells Form1; timer1 then unticks Show Terminal, which hides the window.
+        private void Term_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Form1.term_window_visible = false;
+            }
+        }
+    }
+}
