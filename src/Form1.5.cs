@@ -120,6 +120,9 @@ namespace bintest
 			}
 
 
+			if (BT_SerialPort.IsOpen && BT_SerialPort.BytesToRead > 0)
+				SerialPort_DataReceived_once(null, null);
+
 			//BINARY PROTOCOL STUFF
 			if (binary_cmd_in_progress && binary_protocol_timer_reset)
 			{

@@ -1649,5 +1649,53 @@ namespace bintest
             new RT_ELEMENT_STRUCT( BASIC_RT_ELEMENTS.TEST_BASIC_UNPLUG_RECONN, "UNPLUG_&_RECON", null, false, false)
         };
 
+
+        public Form1()
+        {
+            InitializeComponent();
+
+            mbox_Get_cmds = new Msg_Box();
+            mbox_Set_cmds = new Msg_Box();
+            mbox_Leg_cmds = new Msg_Box();
+            legend_mbox = new Legend();
+            Term_window = new Term();
+
+            BaudRate_comboBox.Items.AddRange(new object[] { "9600", "19200", "38400", "115200" });
+            BaudRate_comboBox.Items.Insert(DEF_BAUDRATE_INDEX, DEF_BAUDRATE.ToString());
+            BaudRate_comboBox.SelectedIndex = DEF_BAUDRATE_INDEX;
+            Current_Data_Path_textBox.Text = Path.GetTempPath().TrimEnd(Path.DirectorySeparatorChar);
+            Rescan_button_Handler();
+
+            BT_SerialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived_once);
+            BT_SerialPort.ErrorReceived += new SerialErrorReceivedEventHandler(SerialPort_ErrorReceived);
+
+            init_legacy_regression_test_structures();
+            init_TX_RT_regression_test_structures();
+            init_DTX_regression_test_structures();
+            init_basic_regression_test_structures();
+
+            Devicedata = "";
+            ClearRxDataButton_Click(null, null);
+            ClearTxDataButton_Click(null, null);
+            ClearInfoButton_Click(null, null);
+        }
+
+        /* Mono never raises DataReceived, so timer1 also calls this while bytes wait; the lock
+         * keeps the event and the timer from running SerialPort_DataReceived at once.
+         */
+        private void SerialPort_DataReceived_once(object sender, SerialDataReceivedEventArgs e)
+        {
+            if (!Monitor.TryEnter(BT_SerialPort))
+                return;
+            try
+            {
+                SerialPort_DataReceived(sender, e);
+            }
+            finally
+            {
+                Monitor.Exit(BT_SerialPort);
+            }
+        }
+
     } // End of partial class Form1 : Form
 } // End of namespace bintest
