@@ -524,8 +524,8 @@ namespace bintest
 					BT_SerialPort.BaudRate = baudrate;
 					BT_SerialPort.DataBits = 8;
 					// ParityReplace only takes effect with parity checking on. Parity is None
-					// here.
-					BT_SerialPort.ParityReplace = 0xaa;
+					// here. Mono's SerialPort does not implement it.
+					try { BT_SerialPort.ParityReplace = 0xaa; } catch (NotImplementedException) { }
 					BT_SerialPort.Handshake = System.IO.Ports.Handshake.None;
 					BT_SerialPort.Parity = System.IO.Ports.Parity.None;
 					BT_SerialPort.StopBits = System.IO.Ports.StopBits.One;
@@ -869,20 +869,20 @@ namespace bintest
 			int i;
 
 			i = 0;
-			for (i = 0; i < resp_len.Length; i++)
+			for (i = 0; i < resp_name.Length; i++)
 			{
 				// Matches a known response prefix, ignoring case, against the start of the line.
 				// The first match in table order wins, so a shorter prefix placed earlier hides
 				// any longer prefix that begins the same way.
-				if (string.Compare(msg_data, 0, resp_name[i], 0, resp_len[i], true) == 0)
+				if (string.Compare(msg_data, 0, resp_name[i], 0, resp_name[i].Length, true) == 0)
 				{
 					break;
 				}
 			}
-			if (i >= resp_len.Length)
+			if (i >= resp_name.Length)
 				return;
 
-			string after_s = msg_data.Substring(resp_len[i]);
+			string after_s = msg_data.Substring(resp_name[i].Length);
 			after_s = after_s.TrimStart(' ');
 
 			switch (resp_code[i])
@@ -892,31 +892,31 @@ namespace bintest
 					FirmwareVersion_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.FPGA:
-					FPGAVersion_textBox.Text = msg_data.Substring(resp_len[i]);
+					FPGAVersion_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					FPGAVersion_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.Serial:
-					SerialNumber_textBox.Text = msg_data.Substring(resp_len[i]);
+					SerialNumber_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					SerialNumber_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.HardwarePCBREV:
-					HardwareRevision_textBox.Text = msg_data.Substring(resp_len[i]);
+					HardwareRevision_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					HardwareRevision_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.BPArevision:
-					ModelNumber_textBox.Text = msg_data.Substring(resp_len[i]);
+					ModelNumber_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					ModelNumber_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.CustomerPN:
-					CustomerPartNumber_textBox.Text = msg_data.Substring(resp_len[i]);
+					CustomerPartNumber_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					CustomerPartNumber_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.CustomerName:
-					CustomerName_textBox.Text = msg_data.Substring(resp_len[i]);
+					CustomerName_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					CustomerName_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.ContractNumber:
-					ContractNumber_textBox.Text = msg_data.Substring(resp_len[i]);
+					ContractNumber_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					ContractNumber_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.AVailableModes:

@@ -2349,7 +2349,7 @@ namespace bintest
                         break;
 
                     case Rx_x_xx.TX_SET_DATA_SOURCE_ACK:
-                        rx_status_string = "TX_SET_INT_CLOCK  Cmd Acknowledged.";
+                        rx_status_string = "TX_SET_DATA_SOURCE  Cmd Acknowledged.";
                         break;
 
                     case Rx_x_xx.TX_SET_INT_DATA_ACK:

@@ -64,9 +64,9 @@ namespace bintest
         {
 	        UInt16 checksum= 0;
 	
-	        // Length comes from bytes 2 and 3, with byte 2 weighted by 16, not 256. For the test
-	        // packet (0x00, 0x05) the length is 5, and adding the 4 header bytes gives 9.
-	        int len=(int)(local_tlv_buffer[2]*16+local_tlv_buffer[3]);
+	        // Length comes from bytes 2 and 3, high byte first. For the test packet (0x00, 0x05)
+	        // the length is 5, and adding the 4 header bytes gives 9.
+	        int len=(int)(local_tlv_buffer[2]*256+local_tlv_buffer[3]);
 	        len+=4;
 	
 	        checksum=0;

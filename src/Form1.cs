@@ -1260,9 +1260,9 @@ namespace bintest
          * item each one names.
          */
         private string[] resp_name = {
-            "Firmware Version:", "FPGA Version:", "Serial Number:", "Customer Part Number:",
-            "Customer Name:", "Contract Number:", "HW Revision:", "Model Number:",
-            "Available Modes:", "Freq Bands:", "BP Version:"
+            "Firmware Version: ", "FPGA Version: ", "Serial Number: ", "Customer Part Number: ",
+            "Customer Name: ", "Contract Number: ", "HW Revision: ", "Model Number: ",
+            "Available Modes: ", "Freq Bands: ", "BP Version: "
         };
         private int[] resp_code = {
             (int)DecodeGetInfoType.Firmware, (int)DecodeGetInfoType.FPGA, (int)DecodeGetInfoType.Serial,
@@ -1659,6 +1659,16 @@ namespace bintest
             mbox_Leg_cmds = new Msg_Box();
             legend_mbox = new Legend();
             Term_window = new Term();
+
+            tx_tlv.tag = new ushort[MAX_TLVS_PER_MSG];
+            for (int i = 0; i < RX_tlv.Length; i++)
+            {
+                RX_tlv[i].tag = new ushort[MAX_TLVS_PER_MSG];
+                RX_tlv[i].len = new byte[MAX_TLVS_PER_MSG];
+                RX_tlv[i].data = new byte[MAX_TLVS_PER_MSG][];
+                for (int j = 0; j < MAX_TLVS_PER_MSG; j++)
+                    RX_tlv[i].data[j] = new byte[MAX_TLV_DATA_LENGTH];
+            }
 
             BaudRate_comboBox.Items.AddRange(new object[] { "9600", "19200", "38400", "115200" });
             BaudRate_comboBox.Items.Insert(DEF_BAUDRATE_INDEX, DEF_BAUDRATE.ToString());
