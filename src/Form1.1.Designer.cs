@@ -95,9 +95,9 @@ namespace bintest
 		this.label60 = new System.Windows.Forms.Label();
 		this.FR_textBox = new System.Windows.Forms.TextBox();
 		this.Rx_BP_Msg_groupBox = new System.Windows.Forms.GroupBox();
-		this.Last_Rx_Binprot_msg_textBox = new System.Windows.Forms.TextBox();
+		this.Last_Rx_Binprot_msg_textBox = new LinesTextBox();
 		this.Tx_BP_Msg_groupBox = new System.Windows.Forms.GroupBox();
-		this.Last_Tx_Binprot_msg_textBox = new System.Windows.Forms.TextBox();
+		this.Last_Tx_Binprot_msg_textBox = new LinesTextBox();
 		this.timer1 = new System.Windows.Forms.Timer();
 		this.Freq_Bands_textBox = new System.Windows.Forms.TextBox();
 		this.label15 = new System.Windows.Forms.Label();
@@ -376,7 +376,7 @@ namespace bintest
 		this.BP_Get_MHV_button = new System.Windows.Forms.Button();
 		this.HVA_V_textBox = new System.Windows.Forms.TextBox();
 		this.label92 = new System.Windows.Forms.Label();
-		this.ASCII_Receive_Data_textBox = new System.Windows.Forms.TextBox();
+		this.ASCII_Receive_Data_textBox = new LinesTextBox();
 		this.ASCII_Send_Data_textBox = new System.Windows.Forms.TextBox();
 		this.BP_ASCII_Send_button = new System.Windows.Forms.Button();
 		this.BP_ASCII_Passthru_Get_button = new System.Windows.Forms.Button();

@@ -712,9 +712,9 @@ namespace bintest
         private System.Windows.Forms.Label label60;
         internal System.Windows.Forms.TextBox FR_textBox;
         private System.Windows.Forms.GroupBox Rx_BP_Msg_groupBox;
-        private System.Windows.Forms.TextBox Last_Rx_Binprot_msg_textBox;
+        private LinesTextBox Last_Rx_Binprot_msg_textBox;
         private System.Windows.Forms.GroupBox Tx_BP_Msg_groupBox;
-        private System.Windows.Forms.TextBox Last_Tx_Binprot_msg_textBox;
+        private LinesTextBox Last_Tx_Binprot_msg_textBox;
         internal System.Windows.Forms.Timer timer1;
         internal System.Windows.Forms.TextBox Freq_Bands_textBox;
         private System.Windows.Forms.Label label15;
@@ -993,7 +993,7 @@ namespace bintest
         internal System.Windows.Forms.Button BP_Get_MHV_button;
         internal System.Windows.Forms.TextBox HVA_V_textBox;
         private System.Windows.Forms.Label label92;
-        internal System.Windows.Forms.TextBox ASCII_Receive_Data_textBox;
+        internal LinesTextBox ASCII_Receive_Data_textBox;
         internal System.Windows.Forms.TextBox ASCII_Send_Data_textBox;
         internal System.Windows.Forms.Button BP_ASCII_Send_button;
         internal System.Windows.Forms.Button BP_ASCII_Passthru_Get_button;

@@ -8,11 +8,11 @@ namespace bintest
      */
     public partial class Msg_Box : Form
     {
-        public System.Windows.Forms.TextBox Message_Box_textBox;
+        public LinesTextBox Message_Box_textBox;
 
         public Msg_Box()
         {
-            this.Message_Box_textBox = new System.Windows.Forms.TextBox();
+            this.Message_Box_textBox = new LinesTextBox();
             this.SuspendLayout();
             // The box has no font of its own, so it shows the window's Courier font.
             this.Message_Box_textBox.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -9,7 +9,7 @@ namespace bintest
      */
     public partial class Term : Form
     {
-        public System.Windows.Forms.TextBox RecvdDataTextBox;
+        public LinesTextBox RecvdDataTextBox;
         public System.Windows.Forms.TextBox SentDataTextBox;
         public bool keypressed = false;
         public Keys KeyCode;
@@ -19,7 +19,7 @@ namespace bintest
 
         public Term()
         {
-            this.RecvdDataTextBox = new System.Windows.Forms.TextBox();
+            this.RecvdDataTextBox = new LinesTextBox();
             this.SentDataTextBox = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             this.RecvdDataTextBox.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using bintest;
+
+namespace bintest.Tests
+{
+    /* The program as a user runs it: the device stand-in from stubs/ on one end of a socat pty
+     * pair, Form1 shown, and the form's own timers pumped. Modal boxes the program opens are
+     * read and closed by a timer of the test, which runs inside their modal loop.
+     */
+    public sealed class Rig : IDisposable
+    {
+        public const string Port = "/dev/ttyUSB7";
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        public readonly Form1 Form;
+        public readonly List<string> Boxes = new List<string>();
+        public DialogResult BoxAnswer = DialogResult.OK;
+        readonly Process socat, device;
+        readonly System.Windows.Forms.Timer box_closer = new System.Windows.Forms.Timer();
+
+        public Rig(bool connect = true)
+        {
+            string device_end = Path.Combine(Path.GetTempPath(), "bintest-test-device");
+            File.Delete(Port);
+            File.Delete(device_end);
+            socat = Process.Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + device_end);
+            Until(() => File.Exists(Port) && File.Exists(device_end), 5000);
+            device = Process.Start("python3", Path.Combine(Root, "stubs/transmitter.py") + " " + device_end);
+            box_closer.Interval = 50;
+            box_closer.Tick += (s, e) => CloseBoxes();
+            box_closer.Start();
+            // A new program starts its clock display afresh.
+            typeof(Form1).GetField("last_elapsed_seconds", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, -1);
+            Form = new Form1();
+            Form.Show();
+            Pump(300);
+            if (connect)
+            {
+                Combo("CommPort_comboBox").SelectedItem = Port;
+                Click("Connect_button");
+                Until(() => Text("SerialNumber_textBox") != "---", 5000);
+            }
+        }
+
+        void CloseBoxes()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible)
+                    continue;
+                string text = f.Text;
+                foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    if (fi.FieldType == typeof(string))
+                        text += "|" + fi.GetValue(f);
+                Boxes.Add(text);
+                f.DialogResult = BoxAnswer;
+                f.Close();
+                return;
+            }
+        }
+
+        public static void Pump(int ms)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(2);
+            }
+        }
+
+        public static bool Until(Func<bool> done, int ms)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.ElapsedMilliseconds > ms)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(2);
+            }
+            return true;
+        }
+
+        public object Field(string name)
+        {
+            FieldInfo fi = typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            return fi.GetValue(fi.IsStatic ? null : Form);
+        }
+
+        public void SetField(string name, object value)
+        {
+            FieldInfo fi = typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            fi.SetValue(fi.IsStatic ? null : Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
+        public Control Ctl(string name) { return (Control)Field(name); }
+        public ComboBox Combo(string name) { return (ComboBox)Field(name); }
+        public CheckBox Check(string name) { return (CheckBox)Field(name); }
+        public string Text(string name) { return Ctl(name).Text; }
+        public string RxStatus { get { return Text("Last_BP_Rx_Message_Status_textBox"); } }
+        public string TxStatus { get { return Text("Last_BP_Tx_Message_Status_textBox"); } }
+
+        public void SetText(string name, string text) { Ctl(name).Text = text; }
+
+        // A click as the user makes it: the control's own Click event.
+        public void Click(string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ctl(name), new object[] { EventArgs.Empty });
+        }
+
+        // Clicks a command button and waits for its reply (or its timeout) to be decoded.
+        public string Send(string button, int ms = 3000)
+        {
+            SetText("Last_BP_Rx_Message_Status_textBox", "");
+            Click(button);
+            Until(() => !(bool)Field("waiting_for_BP_response") && RxStatus != "" && RxStatus != "---", ms);
+            Pump(150);
+            return RxStatus;
+        }
+
+        public void Dispose()
+        {
+            box_closer.Stop();
+            if (Form1.BT_SerialPort.IsOpen)
+                Form1.BT_SerialPort.Close();
+            Form.Dispose();
+            foreach (Process p in new[] { device, socat })
+            {
+                try { p.Kill(); p.WaitForExit(2000); } catch (InvalidOperationException) { }
+            }
+        }
+    }
+}
