@@ -132,6 +132,9 @@ namespace bintest.Tests
         public void Dispose()
         {
             box_closer.Stop();
+            // The form's timers belong to no container, so they outlive the form unless stopped.
+            ((System.Windows.Forms.Timer)Field("timer1")).Dispose();
+            ((System.Windows.Forms.Timer)Field("timer2")).Dispose();
             if (Form1.BT_SerialPort.IsOpen)
                 Form1.BT_SerialPort.Close();
             Form.Dispose();
