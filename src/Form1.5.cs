@@ -281,7 +281,8 @@ namespace bintest
 
 		private void Form1_KeyUp(object sender, KeyEventArgs e)
 		{
-			process_keys(e.KeyCode, e.KeyData, e.Modifiers, e.KeyValue);
+			// The key code is passed as the value: Mono's KeyValue also carries the modifiers.
+			process_keys(e.KeyCode, e.KeyData, e.Modifiers, (int)e.KeyCode);
 			e.Handled = true;
 		}
 

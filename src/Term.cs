@@ -48,14 +48,14 @@ namespace bintest
             this.PerformLayout();
         }
 
-        // Enter sends the line being typed; the text stays in the box until Clear Tx Data.
+        // Enter sends the line being typed, the last one; the text stays in the box until Clear
+        // Tx Data.
         private void SentDataTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && Form1.BT_SerialPort.IsOpen)
             {
-                int line = SentDataTextBox.GetLineFromCharIndex(SentDataTextBox.SelectionStart);
                 string[] lines = SentDataTextBox.Lines;
-                Form1.BT_SerialPort.WriteLine(line < lines.Length ? lines[line] : "");
+                Form1.BT_SerialPort.WriteLine(lines.Length > 0 ? lines[lines.Length - 1] : "");
             }
         }
 
@@ -64,7 +64,7 @@ namespace bintest
             KeyCode = e.KeyCode;
             KeyData = e.KeyData;
             KeyModifiers = e.Modifiers;
-            KeyValue = e.KeyValue;
+            KeyValue = (int)e.KeyCode;      // Mono's KeyValue also carries the modifiers
             keypressed = true;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -23,14 +24,20 @@ namespace bintest.Tests
         readonly Process socat, device;
         readonly System.Windows.Forms.Timer box_closer = new System.Windows.Forms.Timer();
 
-        public Rig(bool connect = true)
+        public readonly FileStream DeviceEnd;
+
+        // With stand_in false no device answers; the test writes the device's bytes itself.
+        public Rig(bool connect = true, bool stand_in = true)
         {
             string device_end = Path.Combine(Path.GetTempPath(), "bintest-test-device");
             File.Delete(Port);
             File.Delete(device_end);
             socat = Process.Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + device_end);
             Until(() => File.Exists(Port) && File.Exists(device_end), 5000);
-            device = Process.Start("python3", Path.Combine(Root, "stubs/transmitter.py") + " " + device_end);
+            if (stand_in)
+                device = Process.Start("python3", Path.Combine(Root, "stubs/transmitter.py") + " " + device_end);
+            else
+                DeviceEnd = new FileStream(device_end, FileMode.Open, FileAccess.ReadWrite);
             box_closer.Interval = 50;
             box_closer.Tick += (s, e) => CloseBoxes();
             box_closer.Start();
@@ -43,7 +50,7 @@ namespace bintest.Tests
             {
                 Combo("CommPort_comboBox").SelectedItem = Port;
                 Click("Connect_button");
-                Until(() => Text("SerialNumber_textBox") != "---", 5000);
+                Until(() => !stand_in || Text("SerialNumber_textBox") != "---", 5000);
             }
         }
 
@@ -119,6 +126,27 @@ namespace bintest.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ctl(name), new object[] { EventArgs.Empty });
         }
 
+        public void Menu(string name) { ((ToolStripMenuItem)Field(name)).PerformClick(); }
+
+        // A key released in the main window.
+        public void Key(Keys keys) { Call("Form1_KeyUp", Form, new KeyEventArgs(keys)); }
+
+        // Bytes as they arrive on the port from a device (a rig made without the stand-in).
+        public void Receive(params byte[] bytes)
+        {
+            DeviceEnd.Write(bytes, 0, bytes.Length);
+            DeviceEnd.Flush();
+        }
+
+        // A frame as the device sends it: 01 id LEN tag L data checksum.
+        public static byte[] Frame(int tag, byte[] data, int id = 0x53, int checksum_error = 0)
+        {
+            int sum = (tag >> 8) + (tag & 0xFF) + data.Length + data.Sum(b => (int)b) + checksum_error;
+            int len = 2 + 1 + data.Length + 2;
+            return new byte[] { 1, (byte)id, (byte)(len >> 8), (byte)len, (byte)(tag >> 8), (byte)tag, (byte)data.Length }
+                .Concat(data).Concat(new[] { (byte)(sum >> 8), (byte)sum }).ToArray();
+        }
+
         // Clicks a command button and waits for its reply (or its timeout) to be decoded.
         public string Send(string button, int ms = 3000)
         {
@@ -138,8 +166,12 @@ namespace bintest.Tests
             if (Form1.BT_SerialPort.IsOpen)
                 Form1.BT_SerialPort.Close();
             Form.Dispose();
+            if (DeviceEnd != null)
+                DeviceEnd.Dispose();
             foreach (Process p in new[] { device, socat })
             {
+                if (p == null)
+                    continue;
                 try { p.Kill(); p.WaitForExit(2000); } catch (InvalidOperationException) { }
             }
         }

@@ -10,7 +10,7 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 out=$(mktemp)
 cd tests/bin/Debug/net48
 MONO_IOMAP=all LD_PRELOAD="$root/stubs/modemlines.so" xvfb-run -a -s "-screen 0 1400x900x24" \
-    mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bintest.Tests.dll -parallel none "$@" | tee "$out"
+    mono --debug "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bintest.Tests.dll -parallel none "$@" | tee "$out"
 rc=${PIPESTATUS[0]}
 read -r total errors failed skipped < <(grep -oE "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" "$out" | tail -1 | tr -dc '0-9 ' | tr -s ' ')
 rm -f "$out"
