@@ -24,7 +24,8 @@ namespace bintest.Tests
         readonly Process socat, device;
         readonly System.Windows.Forms.Timer box_closer = new System.Windows.Forms.Timer();
 
-        public readonly FileStream DeviceEnd;
+        // The device's end of the pty, one stream a way (Mono's FileStream shares one buffer).
+        readonly FileStream DeviceIn, DeviceOut;
 
         // With stand_in false no device answers; the test writes the device's bytes itself.
         public Rig(bool connect = true, bool stand_in = true)
@@ -32,12 +33,15 @@ namespace bintest.Tests
             string device_end = Path.Combine(Path.GetTempPath(), "bintest-test-device");
             File.Delete(Port);
             File.Delete(device_end);
-            socat = Process.Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + device_end);
+            socat = Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + device_end);
             Until(() => File.Exists(Port) && File.Exists(device_end), 5000);
             if (stand_in)
-                device = Process.Start("python3", Path.Combine(Root, "stubs/transmitter.py") + " " + device_end);
+                device = Start("python3", Path.Combine(Root, "stubs/transmitter.py") + " " + device_end);
             else
-                DeviceEnd = new FileStream(device_end, FileMode.Open, FileAccess.ReadWrite);
+            {
+                DeviceIn = new FileStream(device_end, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                DeviceOut = new FileStream(device_end, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            }
             box_closer.Interval = 50;
             box_closer.Tick += (s, e) => CloseBoxes();
             box_closer.Start();
@@ -52,6 +56,12 @@ namespace bintest.Tests
                 Click("Connect_button");
                 Until(() => !stand_in || Text("SerialNumber_textBox") != "---", 5000);
             }
+        }
+
+        // A helper process with pipes of its own, so it never holds the runner's output open.
+        static Process Start(string file, string args)
+        {
+            return Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
         }
 
         void CloseBoxes()
@@ -134,8 +144,35 @@ namespace bintest.Tests
         // Bytes as they arrive on the port from a device (a rig made without the stand-in).
         public void Receive(params byte[] bytes)
         {
-            DeviceEnd.Write(bytes, 0, bytes.Length);
-            DeviceEnd.Flush();
+            DeviceOut.Write(bytes, 0, bytes.Length);
+            DeviceOut.Flush();
+        }
+
+        // The next frame the program sent, as the device reads it; null when none comes. The
+        // form's timers keep running meanwhile, and a read not finished is taken up next time.
+        public byte[] ReadFrame()
+        {
+            if (pending_read == null)
+                pending_read = System.Threading.Tasks.Task.Run(() =>
+                {
+                    while (ReadBytes(1)[0] != 1) { }     // console bytes before the frame
+                    byte[] head = new byte[] { 1 }.Concat(ReadBytes(3)).ToArray();
+                    return head.Concat(ReadBytes((head[2] << 8) | head[3])).ToArray();
+                });
+            if (!Until(() => pending_read.IsCompleted, 3000))
+                return null;
+            byte[] frame = pending_read.Result;
+            pending_read = null;
+            return frame;
+        }
+        System.Threading.Tasks.Task<byte[]> pending_read;
+
+        byte[] ReadBytes(int count)
+        {
+            byte[] buffer = new byte[count];
+            for (int got = 0; got < count; )
+                got += DeviceIn.Read(buffer, got, count - got);
+            return buffer;
         }
 
         // A frame as the device sends it: 01 id LEN tag L data checksum.
@@ -166,8 +203,8 @@ namespace bintest.Tests
             if (Form1.BT_SerialPort.IsOpen)
                 Form1.BT_SerialPort.Close();
             Form.Dispose();
-            if (DeviceEnd != null)
-                DeviceEnd.Dispose();
+            if (DeviceOut != null)
+                DeviceOut.Dispose();
             foreach (Process p in new[] { device, socat })
             {
                 if (p == null)
