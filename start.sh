@@ -14,6 +14,6 @@ trap 'kill $pids 2>/dev/null' EXIT
 for _ in $(seq 50); do [ -e "$port" ] && [ -e "$device_end" ] && break; sleep 0.1; done
 python3 stubs/transmitter.py "$device_end" &
 pids="$pids $!"
-run=""
-[ -n "${DISPLAY:-}" ] || run="xvfb-run -a -s -screen\ 0\ 1400x900x24"
-MONO_IOMAP=all LD_PRELOAD="$PWD/stubs/modemlines.so" $run mono bin/Debug/net48/bintest.exe
+run=()
+[ -n "${DISPLAY:-}" ] || run=(xvfb-run -a -s "-screen 0 1400x900x24")
+MONO_IOMAP=all LD_PRELOAD="$PWD/stubs/modemlines.so" "${run[@]}" mono bin/Debug/net48/bintest.exe
