@@ -1676,6 +1676,16 @@ namespace bintest
             Current_Data_Path_textBox.Text = Path.GetTempPath().TrimEnd(Path.DirectorySeparatorChar);
             Rescan_button_Handler();
 
+            // Mono reports a key's release without the Alt still held and lets the menu take it,
+            // and its wider default font pushes Help past the menu's fixed width: there the hot
+            // keys go on the key press, and the menu takes the free width left of the status group.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                KeyUp -= new KeyEventHandler(Form1_KeyUp);
+                KeyDown += new KeyEventHandler(Form1_KeyUp);
+                BT_menuStrip.Width = Tx_Status_groupBox.Left;
+            }
+
             BT_SerialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived_once);
             BT_SerialPort.ErrorReceived += new SerialErrorReceivedEventHandler(SerialPort_ErrorReceived);
 

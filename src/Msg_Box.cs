@@ -18,6 +18,7 @@ namespace bintest
             this.Message_Box_textBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Message_Box_textBox.Name = "Message_Box_textBox";
             this.Message_Box_textBox.TabIndex = 0;
+            this.Message_Box_textBox.TabStop = false;
             // Big enough for the longest list (55 lines of 111 characters) without a scroll bar.
             this.ClientSize = new System.Drawing.Size(940, 800);
             this.Controls.Add(this.Message_Box_textBox);

@@ -42,7 +42,7 @@ namespace bintest
             this.KeyPreview = true;
             this.Name = "Term";
             this.Text = "Terminal";
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Term_KeyUp);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Term_KeyDown);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Term_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -59,7 +59,7 @@ namespace bintest
             }
         }
 
-        private void Term_KeyUp(object sender, KeyEventArgs e)
+        private void Term_KeyDown(object sender, KeyEventArgs e)
         {
             KeyCode = e.KeyCode;
             KeyData = e.KeyData;

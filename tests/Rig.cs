@@ -138,8 +138,11 @@ namespace bintest.Tests
 
         public void Menu(string name) { ((ToolStripMenuItem)Field(name)).PerformClick(); }
 
-        // A key released in the main window.
-        public void Key(Keys keys) { Call("Form1_KeyUp", Form, new KeyEventArgs(keys)); }
+        // A key pressed in the main window (on Mono the hot keys go on the press).
+        public void Key(Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { new KeyEventArgs(keys) });
+        }
 
         // Bytes as they arrive on the port from a device (a rig made without the stand-in).
         public void Receive(params byte[] bytes)

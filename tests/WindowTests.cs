@@ -67,7 +67,7 @@ namespace bintest.Tests
                 Assert.True(Rig.Until(() => term.RecvdDataTextBox.Text.Contains("Unknown command: bogus"), 3000));
 
                 // Alt+T typed in the terminal reaches the main window through timer2.
-                Raise(term, "OnKeyUp", new KeyEventArgs(Keys.Alt | Keys.T));
+                Raise(term, "OnKeyDown", new KeyEventArgs(Keys.Alt | Keys.T));
                 Assert.True(Rig.Until(() => !term.Visible, 2000));
                 rig.Click("Show_Term_Window_checkBox");
                 Assert.True(term.Visible);
