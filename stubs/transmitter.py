@@ -11,7 +11,6 @@ Usage: transmitter.py PTY_PATH
 """
 import copy
 import os
-import select
 import sys
 import time
 
@@ -260,14 +259,9 @@ def main():
     fd = os.open(sys.argv[1], os.O_RDWR | os.O_NOCTTY)
     device = Transmitter()
     while True:
-        ready, _, _ = select.select([fd], [], [], 0.05)
-        if ready:
-            data = os.read(fd, 4096)
-            reply = device.feed(data, time.monotonic())
-            if reply:
-                os.write(fd, reply)
-        elif device.rx and time.monotonic() - device.last_byte > FRAME_SILENCE_S:
-            device.rx.clear()
+        reply = device.feed(os.read(fd, 4096), time.monotonic())
+        if reply:
+            os.write(fd, reply)
 
 
 if __name__ == "__main__":
