@@ -116,11 +116,6 @@ namespace bintest.Tests
             fi.SetValue(fi.IsStatic ? null : Form, value);
         }
 
-        public object Call(string name, params object[] args)
-        {
-            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
-        }
-
         public Control Ctl(string name) { return (Control)Field(name); }
         public ComboBox Combo(string name) { return (ComboBox)Field(name); }
         public CheckBox Check(string name) { return (CheckBox)Field(name); }
