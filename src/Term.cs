@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace bintest
 {
     /* The device's console: RecvdDataTextBox shows the console lines Form1 hands it, and a line
-     * typed into SentDataTextBox goes to the device on Enter. Key presses are kept for timer2,
+     * typed into SentDataTextBox goes to the device key by key. Key presses are kept for timer2,
      * which passes them to Form1.process_keys.
      */
     public partial class Term : Form
@@ -35,7 +35,7 @@ namespace bintest
             this.SentDataTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.SentDataTextBox.Size = new System.Drawing.Size(600, 100);
             this.SentDataTextBox.TabIndex = 0;
-            this.SentDataTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SentDataTextBox_KeyDown);
+            this.SentDataTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SentDataTextBox_KeyPress);
             this.ClientSize = new System.Drawing.Size(600, 450);
             this.Controls.Add(this.RecvdDataTextBox);
             this.Controls.Add(this.SentDataTextBox);
@@ -48,15 +48,13 @@ namespace bintest
             this.PerformLayout();
         }
 
-        // Enter sends the line being typed, the last one; the text stays in the box until Clear
-        // Tx Data.
-        private void SentDataTextBox_KeyDown(object sender, KeyEventArgs e)
+        // Each typed key goes to the device as it is typed, Enter as a carriage return, so the
+        // device gets just what was typed; the text stays in the box until Clear Tx Data. Mono
+        // also reports the hot keys (Alt+letter) as typed; they stay here.
+        private void SentDataTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && Form1.BT_SerialPort.IsOpen)
-            {
-                string[] lines = SentDataTextBox.Lines;
-                Form1.BT_SerialPort.WriteLine(lines.Length > 0 ? lines[lines.Length - 1] : "");
-            }
+            if (Form1.BT_SerialPort.IsOpen && (Control.ModifierKeys & Keys.Alt) == 0)
+                Form1.BT_SerialPort.Write(e.KeyChar.ToString());
         }
 
         private void Term_KeyDown(object sender, KeyEventArgs e)

@@ -5,7 +5,8 @@ It opens one end of a pseudo-terminal pair (made by socat) and answers the binar
 the way bintest sends and decodes it (../shared/PROTOCOL.md), from its own state: a set
 stores its value and is acknowledged by echoing its tag, a get returns what is stored, save
 and recall keep presets, and the DTX channel decides single or dual replies. Bytes outside a
-frame are its console: an empty line prints the unit's info lines and a '>' prompt.
+frame are its console, typed key by key: an empty line prints the unit's info lines and a '>'
+prompt.
 
 Usage: transmitter.py PTY_PATH
 """
@@ -251,6 +252,8 @@ class Transmitter:
                 continue
             elif b >= 0x20:
                 self.line += chr(b)
+            elif b == 0x08:
+                self.line = self.line[:-1]  # backspace typed at the console
             self.prev_eol = None
         return bytes(out)
 

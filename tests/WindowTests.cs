@@ -14,6 +14,24 @@ namespace bintest.Tests
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
+        // A key at a time at the end of the box, as the keyboard types.
+        static void Type(TextBox box, string keys)
+        {
+            foreach (char c in keys)
+            {
+                Raise(box, "OnKeyDown", new KeyEventArgs(c == '\r' ? Keys.Enter : (Keys)char.ToUpper(c)));
+                Raise(box, "OnKeyPress", new KeyPressEventArgs(c));
+                box.AppendText(c == '\r' ? Environment.NewLine : c.ToString());
+            }
+        }
+
+        // The line is the console's whole answer to a typed command: it stands between two prompts.
+        static bool ConsoleAnswer(Term term, string line)
+        {
+            string[] lines = term.RecvdDataTextBox.Lines;
+            return Enumerable.Range(1, Math.Max(lines.Length - 2, 0)).Any(i => lines[i] == line && lines[i - 1] == ">" && lines[i + 1] == ">");
+        }
+
         [Fact]
         public void Help_lists_and_legend_toggle_and_open_again_after_closing()
         {
@@ -62,9 +80,13 @@ namespace bintest.Tests
                 Assert.True(rig.Check("Show_Term_Window_checkBox").Checked);
                 Assert.True(Rig.Until(() => term.RecvdDataTextBox.Text.Contains("Serial Number: SN000123"), 3000));
 
-                term.SentDataTextBox.Text = "bogus";
-                Raise(term.SentDataTextBox, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                Assert.True(Rig.Until(() => term.RecvdDataTextBox.Text.Contains("Unknown command: bogus"), 3000));
+                // Typed at the end of the box as start-up leaves it, with the "---" in it.
+                Assert.Equal("---", term.SentDataTextBox.Text);
+                Type(term.SentDataTextBox, "Ver\r");
+                Assert.True(Rig.Until(() => ConsoleAnswer(term, "Firmware Version: 2.07"), 3000));
+                Type(term.SentDataTextBox, "bogus\r");
+                Assert.True(Rig.Until(() => ConsoleAnswer(term, "Unknown command: bogus"), 3000));
+                Assert.DoesNotContain("Unknown command: ---", term.RecvdDataTextBox.Text);
 
                 // Alt+T typed in the terminal reaches the main window through timer2.
                 Raise(term, "OnKeyDown", new KeyEventArgs(Keys.Alt | Keys.T));
