@@ -226,12 +226,8 @@ namespace bintest
                          // second produce the same file name.
                          regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                         // File.OpenWrite opens an existing file without truncating it, so reusing
-                         // a name writes over the start of the old content rather than replacing
-                         // it.
-                         RT_filestream = File.OpenWrite      // equiv of "w"
-
-                        (regression_test_fname);
+                         try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
+                         catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
           
 
                         // Header lines end in "\n\r", unlike the "\n" used for the abort message
@@ -362,9 +358,8 @@ namespace bintest
 
                         regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                         RT_filestream = File.OpenWrite      // equiv of "w"
-
-                        (regression_test_fname);
+                         try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
+                         catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
           
 
                         message = "TX Regression Test\n\r";
@@ -476,9 +471,8 @@ namespace bintest
 
                         regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                        RT_filestream = File.OpenWrite      // equiv of "w"
-
-                        (regression_test_fname);
+                        try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
+                        catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
           
 
                         message = "DTX Regression Test\n\r";
@@ -586,9 +580,8 @@ namespace bintest
 
                         regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                         RT_filestream = File.OpenWrite      // equiv of "w"
-
-                        (regression_test_fname);
+                         try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
+                         catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
           
 
                         message = "Basic Regression Test\n\r";

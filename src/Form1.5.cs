@@ -889,7 +889,7 @@ namespace bintest
 			switch (resp_code[i])
 			{
 				case (int)DecodeGetInfoType.Firmware:
-					FirmwareVersion_textBox.Text = msg_data.Substring(0);
+					FirmwareVersion_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					FirmwareVersion_textBox.Update();
 					break;
 				case (int)DecodeGetInfoType.FPGA:
@@ -941,8 +941,7 @@ namespace bintest
 		/// <summary>
 		/// Opens or closes two log files together, with both names using the same timestamp
 		/// pattern. If the user declines to overwrite an existing file, "_2" is added after the
-		/// ".txt". OpenWrite does not truncate, so an overwritten file keeps any older tail that is
-		/// longer than the new data.
+		/// ".txt".
 		/// </summary>
 		private void Log_file_checkBox_Click(object sender, EventArgs e)
 		{
@@ -981,8 +980,20 @@ namespace bintest
 					if (res == System.Windows.Forms.DialogResult.No)
 						BP_log_filename = BP_log_filename + "_2";
 				}
-				filestream = System.IO.File.OpenWrite(log_filename);
-				BP_filestream = System.IO.File.OpenWrite(BP_log_filename);
+				try
+				{
+					filestream = System.IO.File.Create(log_filename);
+					BP_filestream = System.IO.File.Create(BP_log_filename);
+				}
+				catch (Exception ex)
+				{
+					// Neither log stays open when one cannot be made, and the box shows it.
+					if (filestream != null)
+						filestream.Close();
+					filestream = null;
+					Log_file_checkBox.Checked = false;
+					System.Windows.Forms.MessageBox.Show(ex.Message, "Log File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 			}
 		}
 	}

@@ -87,8 +87,8 @@ namespace bintest
                     try
                     {
                         // The tag array is indexed by tag_count with no bound check, so a frame
-                        // with too many tags can land here. The handler only closes the log
-                        // streams and goes on to state 5.
+                        // with too many tags can land here. The handler closes the log streams
+                        // and drops the frame, going back to hunting for 0x01.
                         rx_tlv.tag[rx_tlv.tag_count] = new_char;
                     }
                     catch (Exception)
@@ -100,6 +100,9 @@ namespace bintest
                             BP_filestream.Close();
                             BP_filestream = null;
                         }
+                        bp_current_state = 0;
+                        binary_cmd_in_progress = false;
+                        break;
                     }
                     bp_current_state = 5;
                     rx_payload_length++;

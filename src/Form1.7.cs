@@ -155,7 +155,7 @@ namespace bintest
                         rx_status_string = "BP_GET_BP_VERSION BP Version Supported is " + tmp_str + ".";
                         // If the string does not parse, BP_Version and the legacy checkbox keep
                         // their previous state, but the raw string is still shown.
-                        if (Double.TryParse(tmp_str, out d))
+                        if (Double.TryParse(tmp_str, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d))
                         {
                             BP_Version = (float)d;
                             // Only versions above 1.005 clear legacy-only mode.

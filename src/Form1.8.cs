@@ -10,14 +10,14 @@ namespace bintest
         private int get_next_value_from_string(ref string tstr, out double value)  //This function gets the next thing in a space separated string of values
         {
             int field_byte_count;
-            tstr = tstr.TrimStart(new char[] { ' ' });
+            tstr = tstr.TrimStart(new char[] { ' ', '\n', '\r' });
 
             value = 0;
             string value_string;
 
-            field_byte_count = tstr.IndexOf(' ');
-            // A space at index 0 cannot remain after the trim, so 0 means none was found and we
-            // fall back to LF, then CR.
+            // The field ends at the first space, LF or CR. None can stand at index 0 after the
+            // trim, so the fallback below only runs when none was found.
+            field_byte_count = tstr.IndexOfAny(new char[] { ' ', '\n', '\r' });
             if (field_byte_count <= 0) //Get the position of a space, else of a LF, else of a CR.
             {
                 field_byte_count = tstr.IndexOf('\n');
@@ -55,9 +55,11 @@ namespace bintest
 
         private void Binary_protocol_test_button_Click(object sender, EventArgs e)
         {
-            // Each \x escape becomes one char holding the byte value, including 0xff.
+            // Each \x escape becomes one char holding the byte value, including 0xff, and each
+            // char goes out as that one byte.
             string value_string = "\x1\x51\x0\x5\x0\xff\x0\x0\xff";
-            if (BT_SerialPort.IsOpen) BT_SerialPort.Write(value_string);
+            byte[] value_bytes = Array.ConvertAll(value_string.ToCharArray(), c => (byte)c);
+            if (BT_SerialPort.IsOpen) BT_SerialPort.Write(value_bytes, 0, value_bytes.Length);
         }
 
         private UInt16 BP_calc_checksum(Byte[] local_tlv_buffer)

@@ -458,7 +458,7 @@ namespace bintest
 
                     // The rate is scaled by 1e6 into an int, big-endian. For example, 1.5 becomes
                     // 1500000, sent as 00 16 E3 60. Only values up to about 2147.48 fit in an int.
-                    val_hold = (int)(tempp * 1000000);
+                    val_hold = (int)Math.Round(tempp * 1000000);
                     for (j = 0; j < 4; j++)
                         tlv_buffer[ptr_mar++] = (byte)(val_hold >> ((3 - j) * 8) & 0xff);
 
@@ -534,7 +534,7 @@ namespace bintest
                     }
                     // A long holds the scaled value, because 2250.5×1e6 already exceeds int range.
                     // Five bytes cover values below 2^40.
-                    freq_hold = (long)(tempp * 1000000);
+                    freq_hold = (long)Math.Round(tempp * 1000000);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                         tlv_buffer[ptr_mar++] = (byte)(freq_hold >> (BP_sent_msg_first_tag_len-1-j) * 8 & 0xff);
                 }
@@ -645,7 +645,7 @@ namespace bintest
                     }
                     // This uses the same ×1e6 big-endian scheme as frequency but in 4 bytes of
                     // int, so the input is limited to about 2147.48.
-                    val_hold = (int)(tempp * 1000000);
+                    val_hold = (int)Math.Round(tempp * 1000000);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                         tlv_buffer[ptr_mar++] = (byte)(val_hold >> ((BP_sent_msg_first_tag_len - 1 - j) * 8) & 0xff);
                 }
@@ -776,7 +776,7 @@ namespace bintest
                         MessageBox.Show("Double data field accepts numbers only.", "Bad testapp data entered", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
-                    freq_hold = (long)(tempp * 1000000);
+                    freq_hold = (long)Math.Round(tempp * 1000000);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                         tlv_buffer[ptr_mar++] = (byte)(freq_hold >> ((BP_sent_msg_first_tag_len - 1 - j) * 8) & 0xff);
                 }
@@ -1003,7 +1003,7 @@ namespace bintest
                     }
                     // Five ASCII digits of hundredths: 123.45 becomes 12345, sent as "12345". The
                     // range is 0.00 to 999.99.
-                    val_hold = (int)(tempp * 100);
+                    val_hold = (int)Math.Round(tempp * 100);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                     {
                         tlv_buffer[ptr_mar++] = (byte)((double)val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
@@ -1148,8 +1148,8 @@ namespace bintest
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
 
-                    // The length byte counts the text plus CR LF. Text longer than 253 characters
-                    // wraps this byte.
+                    // The length byte counts the text plus CR LF. The box takes at most 253
+                    // characters, so this byte does not wrap.
                     BP_sent_msg_first_tag_len =(byte)( ASCII_Send_Data_textBox.TextLength + 2); // includes <cr><lf>
                     tlv_buffer[6] = BP_sent_msg_first_tag_len;
                     ptr_mar = 7;
@@ -1507,7 +1507,7 @@ namespace bintest
                         timer2.Enabled = true;
                         return;
                     }
-                    freq_hold = (long)(tempp * 1000000);
+                    freq_hold = (long)Math.Round(tempp * 1000000);
                     // 5th byte is an ascii decimal point (0x2e)
                     j = 0;      // "0" + "." case
                     // Before the point the divisors are 10^9 down to 10^6. After the point, j=1

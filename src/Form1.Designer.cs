@@ -256,6 +256,7 @@ namespace bintest
 		// 
 		this.ASCII_Send_Data_textBox.BackColor = System.Drawing.Color.White;
 		this.ASCII_Send_Data_textBox.Location = new System.Drawing.Point(328, 490);
+		this.ASCII_Send_Data_textBox.MaxLength = 253;
 		this.ASCII_Send_Data_textBox.Name = "ASCII_Send_Data_textBox";
 		this.ASCII_Send_Data_textBox.Size = new System.Drawing.Size(337, 20);
 		this.ASCII_Send_Data_textBox.TabIndex = 541;

@@ -26,7 +26,7 @@ namespace bintest.Tests
             using (Rig rig = new Rig())
             {
                 Assert.True(Rig.Until(() => rig.Text("ModelNumber_textBox") == "BT-SIM-1", 5000));
-                Assert.Equal("Firmware Version: 2.07", rig.Text("FirmwareVersion_textBox"));
+                Assert.Equal("2.07", rig.Text("FirmwareVersion_textBox"));
                 Assert.Equal("1.30", rig.Text("FPGAVersion_textBox"));
                 Assert.Equal("B", rig.Text("HardwareRevision_textBox"));
                 Assert.Equal("CPN-5511", rig.Text("CustomerPartNumber_textBox"));

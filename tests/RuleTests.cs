@@ -61,6 +61,8 @@ namespace bintest.Tests
                 Assert.True(Rig.Until(() => (bool)rig.Field("binary_cmd_in_progress"), 2000));
                 Assert.True(Rig.Until(() => !(bool)rig.Field("binary_cmd_in_progress"), 10000));
                 rig.Receive(1, 0x53, 0x08, 0x01);
+                // Nine tag groups, one more than the receiver holds.
+                rig.Receive(new byte[] { 1, 0x53, 0, 29 }.Concat(Enumerable.Repeat(new byte[] { 0x42, 2, 0 }, 9).SelectMany(t => t)).Concat(new byte[] { 2, 0x64 }).ToArray());
                 Assert.Equal("BP_GET_MODE MO = 2.", Answer(rig, "BP_Get_MO_button", Rig.Frame(0x4201, new byte[] { 2 })));
             }
         }
@@ -114,10 +116,14 @@ namespace bintest.Tests
         }
 
         [Fact]
-        public void A_failed_version_query_aborts_the_tx_suite()
+        public void A_missing_data_folder_or_a_failed_version_query_stops_the_tx_suite()
         {
             using (Rig rig = new Rig(true, false))
             {
+                rig.SetText("Current_Data_Path_textBox", "/nonexistent");
+                rig.Click("TX_Regression_Test_button");
+                Assert.EndsWith(", Test NOT started", rig.TxStatus);
+                Assert.False(((Form1.REGRESSION_TEST_STRUCT)rig.Field("TX_rt")).Test_Active);
                 rig.SetText("Current_Data_Path_textBox", System.IO.Path.GetTempPath().TrimEnd('/'));
                 rig.Click("TX_Regression_Test_button");
                 Assert.True(Rig.Until(() => ((Form1.REGRESSION_TEST_STRUCT)rig.Field("TX_rt")).Test_Active, 2000));

@@ -111,8 +111,11 @@ namespace bintest.Tests
             using (Rig rig = new Rig())
             {
                 string dir = Path.Combine(Path.GetTempPath(), "bintest-log-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dir);
                 rig.SetText("Current_Data_Path_textBox", dir);
+                rig.Click("Log_file_checkBox");
+                Assert.False(rig.Check("Log_file_checkBox").Checked);
+                Assert.Contains(rig.Boxes, b => b.StartsWith("Log File Error"));
+                Directory.CreateDirectory(dir);
                 rig.Click("Log_file_checkBox");
                 rig.Send("BP_Get_BP_Version_button");
                 rig.Click("Log_file_checkBox");
