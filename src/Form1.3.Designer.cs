@@ -19,7 +19,7 @@ CC_textBox.BackColor = Color.White;
 CC_textBox.Location = new System.Drawing.Point(115, 490);
 CC_textBox.Name = "CC_textBox";
 CC_textBox.Size = new System.Drawing.Size(63, 20);
-CC_textBox.TabIndex = OLD_GET_AVAIL_MODES;
+CC_textBox.TabIndex = 258;
 CC_textBox.TabStop = false;
 CC_textBox.Text = "0";
 CC_textBox.TextAlign = HorizontalAlignment.Center;
@@ -30,7 +30,7 @@ label23.AutoSize = true;
 label23.Location = new System.Drawing.Point(60, 519);
 label23.Name = "label23";
 label23.Size = new System.Drawing.Size(26, 13);
-label23.TabIndex = OLD_GET_DEVICE_SERNUM;
+label23.TabIndex = 257;
 label23.Text = "MC:";
 // 
 // label24
@@ -218,7 +218,7 @@ BP_Set_RF_button.Click += new EventHandler(this.BP_Msg_button_Click);
 // 
 BP_Get_DP_button.BackColor = Color.NavajoWhite;
 BP_Get_DP_button.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (Byte)(0));
-BP_Get_DP_button.Location = new System.Drawing.Point(10, OLD_GET_FPGA_VER);
+BP_Get_DP_button.Location = new System.Drawing.Point(10, 265);
 BP_Get_DP_button.Name = "BP_Get_DP_button";
 BP_Get_DP_button.Size = new System.Drawing.Size(20, 20);
 BP_Get_DP_button.TabIndex = 204;
@@ -229,7 +229,7 @@ BP_Get_DP_button.Click += new EventHandler(this.BP_Msg_button_Click);
 // 
 BP_Set_DP_button.BackColor = Color.NavajoWhite;
 BP_Set_DP_button.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (Byte)(0));
-BP_Set_DP_button.Location = new System.Drawing.Point(35, OLD_GET_FPGA_VER);
+BP_Set_DP_button.Location = new System.Drawing.Point(35, 265);
 BP_Set_DP_button.Name = "BP_Set_DP_button";
 BP_Set_DP_button.Size = new System.Drawing.Size(20, 20);
 BP_Set_DP_button.TabIndex = 203;
@@ -418,7 +418,7 @@ label27.AutoSize = true;
 label27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (Byte)(0));
 label27.Location = new System.Drawing.Point(33, 28);
 label27.Name = "label27";
-label27.Size = new System.Drawing.Size(TX_SET_FREQ, 13);
+label27.Size = new System.Drawing.Size(23, 13);
 label27.TabIndex = 186;
 label27.Text = "Set";
 // 
@@ -505,7 +505,7 @@ BP_Get_RZ_button.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, Syst
 BP_Get_RZ_button.Location = new System.Drawing.Point(275, 115);
 BP_Get_RZ_button.Name = "BP_Get_RZ_button";
 BP_Get_RZ_button.Size = new System.Drawing.Size(20, 20);
-BP_Get_RZ_button.TabIndex = TX_GET_FREQSTEP;
+BP_Get_RZ_button.TabIndex = 178;
 BP_Get_RZ_button.UseVisualStyleBackColor = false;
 BP_Get_RZ_button.Click += new EventHandler(this.BP_Msg_button_Click);
 // 
@@ -625,7 +625,7 @@ label38.AutoSize = true;
 label38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (Byte)(0));
 label38.Location = new System.Drawing.Point(297, 28);
 label38.Name = "label38";
-label38.Size = new System.Drawing.Size(TX_SET_FREQ, 13);
+label38.Size = new System.Drawing.Size(23, 13);
 label38.TabIndex = 164;
 label38.Text = "Set";
 // 
@@ -643,7 +643,7 @@ label39.Text = "Get";
 // 
 BP_Get_TE_button.BackColor = Color.NavajoWhite;
 BP_Get_TE_button.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (Byte)(0));
-BP_Get_TE_button.Location = new System.Drawing.Point(275, OLD_GET_FPGA_VER);
+BP_Get_TE_button.Location = new System.Drawing.Point(275, 265);
 BP_Get_TE_button.Name = "BP_Get_TE_button";
 BP_Get_TE_button.Size = new System.Drawing.Size(20, 20);
 BP_Get_TE_button.TabIndex = 162;
@@ -682,7 +682,7 @@ label41.Text = "ID:";
 // label42
 // 
 label42.AutoSize = true;
-label42.Location = new System.Drawing.Point(60, TX_GET_MODE);
+label42.Location = new System.Drawing.Point(60, 144);
 label42.Name = "label42";
 label42.Size = new System.Drawing.Size(51, 13);
 label42.TabIndex = 157;
@@ -693,7 +693,7 @@ label42.Text = "IC (MHz):";
 label43.AutoSize = true;
 label43.Location = new System.Drawing.Point(60, 344);
 label43.Name = "label43";
-label43.Size = new System.Drawing.Size(TX_SET_DIFF_ENCODE, 13);
+label43.Size = new System.Drawing.Size(25, 13);
 label43.TabIndex = 148;
 label43.Text = "HP:";
 // 
@@ -702,8 +702,8 @@ label43.Text = "HP:";
 label44.AutoSize = true;
 label44.Location = new System.Drawing.Point(60, 369);
 label44.Name = "label44";
-label44.Size = new System.Drawing.Size(TX_SET_FREQ, 13);
-label44.TabIndex = TX_GET_CLOCK_POL;
+label44.Size = new System.Drawing.Size(23, 13);
+label44.TabIndex = 147;
 label44.Text = "LP:";
 // 
 // LP_textBox
@@ -712,7 +712,7 @@ LP_textBox.BackColor = Color.White;
 LP_textBox.Location = new System.Drawing.Point(115, 365);
 LP_textBox.Name = "LP_textBox";
 LP_textBox.Size = new System.Drawing.Size(63, 20);
-LP_textBox.TabIndex = TX_GET_MODE;
+LP_textBox.TabIndex = 144;
 LP_textBox.TabStop = false;
 LP_textBox.Text = "0.0";
 LP_textBox.TextAlign = HorizontalAlignment.Center;
@@ -824,7 +824,7 @@ RA_textBox.TextAlign = HorizontalAlignment.Center;
 label50.AutoSize = true;
 label50.Location = new System.Drawing.Point(325, 119);
 label50.Name = "label50";
-label50.Size = new System.Drawing.Size(TX_SET_DIFF_ENCODE, 13);
+label50.Size = new System.Drawing.Size(25, 13);
 label50.TabIndex = 132;
 label50.Text = "RZ:";
 // 
@@ -833,7 +833,7 @@ label50.Text = "RZ:";
 label51.AutoSize = true;
 label51.Location = new System.Drawing.Point(60, 394);
 label51.Name = "label51";
-label51.Size = new System.Drawing.Size(TX_SET_DIFF_ENCODE, 13);
+label51.Size = new System.Drawing.Size(25, 13);
 label51.TabIndex = 131;
 label51.Text = "RA:";
 // 
@@ -860,7 +860,7 @@ label53.Text = "Data Pol:";
 label54.AutoSize = true;
 label54.Location = new System.Drawing.Point(60, 219);
 label54.Name = "label54";
-label54.Size = new System.Drawing.Size(BP_STAT_RN_BITS, 13);
+label54.Size = new System.Drawing.Size(48, 13);
 label54.TabIndex = 128;
 label54.Text = "Diff Enc:";
 // 
@@ -870,7 +870,7 @@ label55.AutoSize = true;
 label55.Location = new System.Drawing.Point(60, 244);
 label55.Name = "label55";
 label55.Size = new System.Drawing.Size(43, 13);
-label55.TabIndex = DEL;
+label55.TabIndex = 127;
 label55.Text = "Clk Pol:";
 // 
 // ID_textBox
@@ -898,7 +898,7 @@ RF_textBox.TextAlign = HorizontalAlignment.Center;
 // DP_textBox
 // 
 DP_textBox.BackColor = Color.White;
-DP_textBox.Location = new System.Drawing.Point(115, OLD_GET_FPGA_VER);
+DP_textBox.Location = new System.Drawing.Point(115, 265);
 DP_textBox.Name = "DP_textBox";
 DP_textBox.Size = new System.Drawing.Size(63, 20);
 DP_textBox.TabIndex = 116;
@@ -953,7 +953,7 @@ DS_textBox.TextAlign = HorizontalAlignment.Center;
 label57.AutoSize = true;
 label57.Location = new System.Drawing.Point(60, 194);
 label57.Name = "label57";
-label57.Size = new System.Drawing.Size(COMMA, 13);
+label57.Size = new System.Drawing.Size(44, 13);
 label57.TabIndex = 109;
 label57.Text = "Clk Src:";
 // 
@@ -982,7 +982,7 @@ IC_textBox.TextAlign = HorizontalAlignment.Center;
 // PA_Temp_textBox
 // 
 PA_Temp_textBox.BackColor = Color.Gainsboro;
-PA_Temp_textBox.Location = new System.Drawing.Point(390, OLD_GET_FPGA_VER);
+PA_Temp_textBox.Location = new System.Drawing.Point(390, 265);
 PA_Temp_textBox.Name = "PA_Temp_textBox";
 PA_Temp_textBox.ReadOnly = true;
 PA_Temp_textBox.Size = new System.Drawing.Size(63, 20);
@@ -1034,7 +1034,7 @@ MO_textBox.TextAlign = HorizontalAlignment.Center;
 // label60
 // 
 label60.AutoSize = true;
-label60.Location = new System.Drawing.Point(60, COMMA);
+label60.Location = new System.Drawing.Point(60, 44);
 label60.Name = "label60";
 label60.Size = new System.Drawing.Size(47, 13);
 label60.TabIndex = 94;
@@ -1065,10 +1065,10 @@ BT_menuStrip.GripStyle = ToolStripGripStyle.Visible;
 BT_menuStrip.Items.AddRange(new ToolStripItem[] { fileToolStripMenuItem, viewToolStripMenuItem, helpToolStripMenuItem });
 BT_menuStrip.Location = new Point(0, 0);
 BT_menuStrip.Name = "BT_menuStrip";
-BT_menuStrip.Padding = new Padding(30, 2, TX_SET_FREQSTEP, 2);
+BT_menuStrip.Padding = new Padding(30, 2, 50, 2);
 BT_menuStrip.Size = new Size(222, 24);
 BT_menuStrip.Stretch = false;
-BT_menuStrip.TabIndex = DEL;
+BT_menuStrip.TabIndex = 127;
 BT_menuStrip.Text = "menuStrip1";
 // 
 // fileToolStripMenuItem

@@ -242,8 +242,8 @@ namespace bintest
 		// ASCII_Receive_Data_textBox
 		// 
 		this.ASCII_Receive_Data_textBox.BackColor = System.Drawing.Color.Gainsboro;
-		this.ASCII_Receive_Data_textBox.Location = new System.Drawing.Point(275, OLD_GET_DOUBLERATE_SOQPSK_AVAIL);
-		this.ASCII_Receive_Data_textBox.MaxLength = BP_BAD_TAG_ID;
+		this.ASCII_Receive_Data_textBox.Location = new System.Drawing.Point(275, 516);
+		this.ASCII_Receive_Data_textBox.MaxLength = 65535;
 		this.ASCII_Receive_Data_textBox.Multiline = true;
 		this.ASCII_Receive_Data_textBox.Name = "ASCII_Receive_Data_textBox";
 		this.ASCII_Receive_Data_textBox.ReadOnly = true;
@@ -293,7 +293,7 @@ namespace bintest
 		this.BP_ASCII_Passthru_Set_button.Location = new System.Drawing.Point(300, 190);
 		this.BP_ASCII_Passthru_Set_button.Name = "BP_ASCII_Passthru_Set_button";
 		this.BP_ASCII_Passthru_Set_button.Size = new System.Drawing.Size(20, 20);
-		this.BP_ASCII_Passthru_Set_button.TabIndex = OLD_GET_FREQ_BAND_C_MAX;
+		this.BP_ASCII_Passthru_Set_button.TabIndex = 538;
 		this.BP_ASCII_Passthru_Set_button.UseVisualStyleBackColor = false;
 		this.BP_ASCII_Passthru_Set_button.Click += new System.EventHandler(this.BP_Msg_button_Click);
 		// 
@@ -336,7 +336,7 @@ namespace bintest
 		this.HVA_I_textBox.Name = "HVA_I_textBox";
 		this.HVA_I_textBox.ReadOnly = true;
 		this.HVA_I_textBox.Size = new System.Drawing.Size(63, 20);
-		this.HVA_I_textBox.TabIndex = OLD_GET_FREQ_BAND_U_MIN;
+		this.HVA_I_textBox.TabIndex = 534;
 		this.HVA_I_textBox.TabStop = false;
 		this.HVA_I_textBox.Text = "---";
 		this.HVA_I_textBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -347,7 +347,7 @@ namespace bintest
 		this.label91.Location = new System.Drawing.Point(253, 642);
 		this.label91.Name = "label91";
 		this.label91.Size = new System.Drawing.Size(38, 13);
-		this.label91.TabIndex = OLD_GET_FREQ_BAND_U_MAX;
+		this.label91.TabIndex = 533;
 		this.label91.Text = "HVA I:";
 		// 
 		// HVA_V2_textBox
@@ -357,7 +357,7 @@ namespace bintest
 		this.HVA_V2_textBox.Name = "HVA_V2_textBox";
 		this.HVA_V2_textBox.ReadOnly = true;
 		this.HVA_V2_textBox.Size = new System.Drawing.Size(63, 20);
-		this.HVA_V2_textBox.TabIndex = OLD_GET_FREQ_BAND_L_MIN;
+		this.HVA_V2_textBox.TabIndex = 532;
 		this.HVA_V2_textBox.TabStop = false;
 		this.HVA_V2_textBox.Text = "---";
 		this.HVA_V2_textBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -369,7 +369,7 @@ namespace bintest
 		this.BP_Get_MHV_button.Location = new System.Drawing.Point(10, 640);
 		this.BP_Get_MHV_button.Name = "BP_Get_MHV_button";
 		this.BP_Get_MHV_button.Size = new System.Drawing.Size(20, 20);
-		this.BP_Get_MHV_button.TabIndex = OLD_GET_FREQ_BAND_L_MAX;
+		this.BP_Get_MHV_button.TabIndex = 531;
 		this.BP_Get_MHV_button.UseVisualStyleBackColor = false;
 		this.BP_Get_MHV_button.Click += new System.EventHandler(this.BP_Msg_button_Click);
 		// 
@@ -380,7 +380,7 @@ namespace bintest
 		this.HVA_V_textBox.Name = "HVA_V_textBox";
 		this.HVA_V_textBox.ReadOnly = true;
 		this.HVA_V_textBox.Size = new System.Drawing.Size(63, 20);
-		this.HVA_V_textBox.TabIndex = OLD_GET_FREQ_BAND_S_MIN;
+		this.HVA_V_textBox.TabIndex = 530;
 		this.HVA_V_textBox.TabStop = false;
 		this.HVA_V_textBox.Text = "---";
 		this.HVA_V_textBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -391,7 +391,7 @@ namespace bintest
 		this.label92.Location = new System.Drawing.Point(60, 644);
 		this.label92.Name = "label92";
 		this.label92.Size = new System.Drawing.Size(42, 13);
-		this.label92.TabIndex = OLD_GET_FREQ_BAND_S_MAX;
+		this.label92.TabIndex = 529;
 		this.label92.Text = "HVA V:";
 		// 
 		// Magic_is_real_label
@@ -401,7 +401,7 @@ namespace bintest
 		this.Magic_is_real_label.Location = new System.Drawing.Point(765, 9);
 		this.Magic_is_real_label.Name = "Magic_is_real_label";
 		this.Magic_is_real_label.Size = new System.Drawing.Size(9, 7);
-		this.Magic_is_real_label.TabIndex = OLD_GET_FREQ_BANDS;
+		this.Magic_is_real_label.TabIndex = 528;
 		this.Magic_is_real_label.Text = "M";
 		this.Magic_is_real_label.Visible = false;
 		// 
@@ -501,7 +501,7 @@ namespace bintest
 		this.BP_Test_NAK_Response_button.Location = new System.Drawing.Point(680, 440);
 		this.BP_Test_NAK_Response_button.Name = "BP_Test_NAK_Response_button";
 		this.BP_Test_NAK_Response_button.Size = new System.Drawing.Size(20, 20);
-		this.BP_Test_NAK_Response_button.TabIndex = TX_GET_NEW_VP_AVAIL;
+		this.BP_Test_NAK_Response_button.TabIndex = 518;
 		this.BP_Test_NAK_Response_button.UseVisualStyleBackColor = false;
 		this.BP_Test_NAK_Response_button.Click += new System.EventHandler(this.BP_Msg_button_Click);
 		// 
@@ -512,7 +512,7 @@ namespace bintest
 		this.BP_Get_New_VP_Available_button.Location = new System.Drawing.Point(275, 240);
 		this.BP_Get_New_VP_Available_button.Name = "BP_Get_New_VP_Available_button";
 		this.BP_Get_New_VP_Available_button.Size = new System.Drawing.Size(20, 20);
-		this.BP_Get_New_VP_Available_button.TabIndex = OLD_GET_BANDS_AVAIL;
+		this.BP_Get_New_VP_Available_button.TabIndex = 517;
 		this.BP_Get_New_VP_Available_button.UseVisualStyleBackColor = false;
 		this.BP_Get_New_VP_Available_button.Click += new System.EventHandler(this.BP_Msg_button_Click);
 		// 
@@ -522,7 +522,7 @@ namespace bintest
 		this.label66.Location = new System.Drawing.Point(300, 244);
 		this.label66.Name = "label66";
 		this.label66.Size = new System.Drawing.Size(66, 13);
-		this.label66.TabIndex = OLD_GET_DOUBLERATE_SOQPSK_AVAIL;
+		this.label66.TabIndex = 516;
 		this.label66.Text = "Old VP Avail";
 		// 
 		// label48
@@ -542,7 +542,7 @@ namespace bintest
 		this.label64.Location = new System.Drawing.Point(327, 572);
 		this.label64.Name = "label64";
 		this.label64.Size = new System.Drawing.Size(26, 13);
-		this.label64.TabIndex = OLD_GET_DIFFENC_AVAIL;
+		this.label64.TabIndex = 514;
 		this.label64.Text = "Ch1";
 		// 
 		// OTA_BR2_textBox
@@ -552,7 +552,7 @@ namespace bintest
 		this.OTA_BR2_textBox.Name = "OTA_BR2_textBox";
 		this.OTA_BR2_textBox.ReadOnly = true;
 		this.OTA_BR2_textBox.Size = new System.Drawing.Size(63, 20);
-		this.OTA_BR2_textBox.TabIndex = OLD_GET_FREQ_AVAIL;
+		this.OTA_BR2_textBox.TabIndex = 513;
 		this.OTA_BR2_textBox.TabStop = false;
 		this.OTA_BR2_textBox.Text = "---";
 		this.OTA_BR2_textBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -574,7 +574,7 @@ namespace bintest
 		this.label5.AutoSize = true;
 		this.label5.Location = new System.Drawing.Point(253, 617);
 		this.label5.Name = "label5";
-		this.label5.Size = new System.Drawing.Size(TX_SET_FREQSTEP, 13);
+		this.label5.Size = new System.Drawing.Size(50, 13);
 		this.label5.TabIndex = 511;
 		this.label5.Text = "OTA BR:";
 		// 
@@ -583,7 +583,7 @@ namespace bintest
 		this.LD_Codenumber_textBox.BackColor = System.Drawing.Color.White;
 		this.LD_Codenumber_textBox.Location = new System.Drawing.Point(95, 465);
 		this.LD_Codenumber_textBox.Name = "LD_Codenumber_textBox";
-		this.LD_Codenumber_textBox.Size = new System.Drawing.Size(TX_SET_CLOCK_POL, 20);
+		this.LD_Codenumber_textBox.Size = new System.Drawing.Size(19, 20);
 		this.LD_Codenumber_textBox.TabIndex = 509;
 		this.LD_Codenumber_textBox.TabStop = false;
 		this.LD_Codenumber_textBox.Text = "2";
@@ -595,7 +595,7 @@ namespace bintest
 		this.LD2_Codenumber_textBox.Enabled = false;
 		this.LD2_Codenumber_textBox.Location = new System.Drawing.Point(250, 465);
 		this.LD2_Codenumber_textBox.Name = "LD2_Codenumber_textBox";
-		this.LD2_Codenumber_textBox.Size = new System.Drawing.Size(TX_SET_CLOCK_POL, 20);
+		this.LD2_Codenumber_textBox.Size = new System.Drawing.Size(19, 20);
 		this.LD2_Codenumber_textBox.TabIndex = 508;
 		this.LD2_Codenumber_textBox.TabStop = false;
 		this.LD2_Codenumber_textBox.Text = "2";
@@ -606,7 +606,7 @@ namespace bintest
 		this.ID_len_bits_textBox.BackColor = System.Drawing.Color.White;
 		this.ID_len_bits_textBox.Location = new System.Drawing.Point(95, 165);
 		this.ID_len_bits_textBox.Name = "ID_len_bits_textBox";
-		this.ID_len_bits_textBox.Size = new System.Drawing.Size(TX_SET_CLOCK_POL, 20);
+		this.ID_len_bits_textBox.Size = new System.Drawing.Size(19, 20);
 		this.ID_len_bits_textBox.TabIndex = 507;
 		this.ID_len_bits_textBox.TabStop = false;
 		this.ID_len_bits_textBox.Text = "31";
@@ -618,7 +618,7 @@ namespace bintest
 		this.ID2_len_bits_textBox.Enabled = false;
 		this.ID2_len_bits_textBox.Location = new System.Drawing.Point(250, 165);
 		this.ID2_len_bits_textBox.Name = "ID2_len_bits_textBox";
-		this.ID2_len_bits_textBox.Size = new System.Drawing.Size(TX_SET_CLOCK_POL, 20);
+		this.ID2_len_bits_textBox.Size = new System.Drawing.Size(19, 20);
 		this.ID2_len_bits_textBox.TabIndex = 506;
 		this.ID2_len_bits_textBox.TabStop = false;
 		this.ID2_len_bits_textBox.Text = "31";
@@ -631,7 +631,7 @@ namespace bintest
 		this.CF2_Auto_checkBox.Enabled = false;
 		this.CF2_Auto_checkBox.Location = new System.Drawing.Point(185, 116);
 		this.CF2_Auto_checkBox.Name = "CF2_Auto_checkBox";
-		this.CF2_Auto_checkBox.Size = new System.Drawing.Size(BP_STAT_RN_BITS, TX_SET_BITRATE);
+		this.CF2_Auto_checkBox.Size = new System.Drawing.Size(48, 17);
 		this.CF2_Auto_checkBox.TabIndex = 505;
 		this.CF2_Auto_checkBox.Text = "Auto";
 		this.CF2_Auto_checkBox.UseVisualStyleBackColor = false;
@@ -642,7 +642,7 @@ namespace bintest
 		this.CF_Auto_checkBox.BackColor = System.Drawing.Color.LightSkyBlue;
 		this.CF_Auto_checkBox.Location = new System.Drawing.Point(115, 116);
 		this.CF_Auto_checkBox.Name = "CF_Auto_checkBox";
-		this.CF_Auto_checkBox.Size = new System.Drawing.Size(BP_STAT_RN_BITS, TX_SET_BITRATE);
+		this.CF_Auto_checkBox.Size = new System.Drawing.Size(48, 17);
 		this.CF_Auto_checkBox.TabIndex = 504;
 		this.CF_Auto_checkBox.Text = "Auto";
 		this.CF_Auto_checkBox.UseVisualStyleBackColor = false;
@@ -778,7 +778,7 @@ namespace bintest
 		// label68
 		// 
 		this.label68.AutoSize = true;
-		this.label68.Location = new System.Drawing.Point(490, TX_GET_MODE);
+		this.label68.Location = new System.Drawing.Point(490, 144);
 		this.label68.Name = "label68";
 		this.label68.Size = new System.Drawing.Size(108, 13);
 		this.label68.TabIndex = 489;
@@ -909,7 +909,7 @@ namespace bintest
 		// 
 		this.BP_Get_U_Band_Range_button.BackColor = System.Drawing.Color.LightSkyBlue;
 		this.BP_Get_U_Band_Range_button.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-		this.BP_Get_U_Band_Range_button.Location = new System.Drawing.Point(680, OLD_GET_FPGA_VER);
+		this.BP_Get_U_Band_Range_button.Location = new System.Drawing.Point(680, 265);
 		this.BP_Get_U_Band_Range_button.Name = "BP_Get_U_Band_Range_button";
 		this.BP_Get_U_Band_Range_button.Size = new System.Drawing.Size(20, 20);
 		this.BP_Get_U_Band_Range_button.TabIndex = 473;
@@ -933,7 +933,7 @@ namespace bintest
 		// DTX_Regression_Test_button
 		// 
 		this.DTX_Regression_Test_button.BackColor = System.Drawing.Color.NavajoWhite;
-		this.DTX_Regression_Test_button.Location = new System.Drawing.Point(251, TX_SET_CLOCK_POL);
+		this.DTX_Regression_Test_button.Location = new System.Drawing.Point(251, 19);
 		this.DTX_Regression_Test_button.Name = "DTX_Regression_Test_button";
 		this.DTX_Regression_Test_button.Size = new System.Drawing.Size(69, 28);
 		this.DTX_Regression_Test_button.TabIndex = 433;
@@ -944,7 +944,7 @@ namespace bintest
 		// Legacy_Regression_Test_button
 		// 
 		this.Legacy_Regression_Test_button.BackColor = System.Drawing.Color.NavajoWhite;
-		this.Legacy_Regression_Test_button.Location = new System.Drawing.Point(89, TX_SET_CLOCK_POL);
+		this.Legacy_Regression_Test_button.Location = new System.Drawing.Point(89, 19);
 		this.Legacy_Regression_Test_button.Name = "Legacy_Regression_Test_button";
 		this.Legacy_Regression_Test_button.Size = new System.Drawing.Size(69, 28);
 		this.Legacy_Regression_Test_button.TabIndex = 133;
@@ -955,7 +955,7 @@ namespace bintest
 		// TX_Regression_Test_button
 		// 
 		this.TX_Regression_Test_button.BackColor = System.Drawing.Color.NavajoWhite;
-		this.TX_Regression_Test_button.Location = new System.Drawing.Point(170, TX_SET_CLOCK_POL);
+		this.TX_Regression_Test_button.Location = new System.Drawing.Point(170, 19);
 		this.TX_Regression_Test_button.Name = "TX_Regression_Test_button";
 		this.TX_Regression_Test_button.Size = new System.Drawing.Size(69, 28);
 		this.TX_Regression_Test_button.TabIndex = 134;
@@ -968,7 +968,7 @@ namespace bintest
 		this.RT_Stop_Test_on_Fail_checkBox.AutoSize = true;
 		this.RT_Stop_Test_on_Fail_checkBox.Location = new System.Drawing.Point(115, 58);
 		this.RT_Stop_Test_on_Fail_checkBox.Name = "RT_Stop_Test_on_Fail_checkBox";
-		this.RT_Stop_Test_on_Fail_checkBox.Size = new System.Drawing.Size(99, TX_SET_BITRATE);
+		this.RT_Stop_Test_on_Fail_checkBox.Size = new System.Drawing.Size(99, 17);
 		this.RT_Stop_Test_on_Fail_checkBox.TabIndex = 139;
 		this.RT_Stop_Test_on_Fail_checkBox.Text = "Stop test on fail";
 		this.RT_Stop_Test_on_Fail_checkBox.UseVisualStyleBackColor = true;
@@ -976,7 +976,7 @@ namespace bintest
 		// Basic_Regression_Test_button
 		// 
 		this.Basic_Regression_Test_button.BackColor = System.Drawing.Color.NavajoWhite;
-		this.Basic_Regression_Test_button.Location = new System.Drawing.Point(8, TX_SET_CLOCK_POL);
+		this.Basic_Regression_Test_button.Location = new System.Drawing.Point(8, 19);
 		this.Basic_Regression_Test_button.Name = "Basic_Regression_Test_button";
 		this.Basic_Regression_Test_button.Size = new System.Drawing.Size(69, 28);
 		this.Basic_Regression_Test_button.TabIndex = 432;
