@@ -93,7 +93,7 @@ namespace bintest
                         // If the device rejects a version query as unknown, it predates that
                         // query. The code then treats it as legacy protocol only and records the
                         // version as 1.005 or lower.
-                        if (BP_sent_msg_first_tag == Rx_Legacy.BP_GET_BP_VERSION)
+                        if (BP_sent_msg_first_tag == BP_GET_BP_VERSION)
                         {
                             Legacy_BinProt_Only_checkBox.Checked = true;
                             Legacy_BinProt_Only_checkBox.Update();
@@ -144,7 +144,7 @@ namespace bintest
 ///PROCESS GET MSG RESPONSES
 /////////
 
-                    case Rx_Legacy.BP_GET_BP_VERSION:
+                    case BP_GET_BP_VERSION:
                         // Four ASCII bytes fill the template in order. For example,
                         // '1','0','1','2' gives "1.012".
                         tmp_str = "V.XYZ";
@@ -169,7 +169,7 @@ namespace bintest
                         BP_Version_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_DEVICE_MODELNUM:
+                    case BP_GET_DEVICE_MODELNUM:
                         tmp_str = "";
                         // Every byte up to len[0] becomes one character, including any trailing
                         // CR, LF or NUL.
@@ -182,7 +182,7 @@ namespace bintest
                         ModelNumber_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_DEVICE_SERNUM:
+                    case BP_GET_DEVICE_SERNUM:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -197,7 +197,7 @@ namespace bintest
                         SerialNumber_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_SOFTWARE_VER:
+                    case BP_GET_SOFTWARE_VER:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -208,7 +208,7 @@ namespace bintest
                         FirmwareVersion_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_FPGA_VER:
+                    case BP_GET_FPGA_VER:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -219,7 +219,7 @@ namespace bintest
                         FPGAVersion_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_AVAIL_MODES:
+                    case BP_GET_AVAIL_MODES:
                         // This is a big-endian 16-bit mask in which each set bit i lists mode i.
                         // For example, 0x0005 gives "0 2 ".
                         us = (UInt16)((rx_tlv.data[0][0] << 8) | (rx_tlv.data[0][1] & 0xFF));
@@ -236,7 +236,7 @@ namespace bintest
                         Available_Modes_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_BITRATE_RANGE:
+                    case BP_GET_BITRATE_RANGE:
                         // This is a big-endian 32-bit value divided by 1,000,000. For example, 00
                         // 98 96 80 is 10,000,000, which shows as 10.000000. The int shift of byte
                         // 0 may go negative, but the cast back to UInt32 keeps the bit pattern.
@@ -258,7 +258,7 @@ namespace bintest
                         break;
 
                     // Only bits 0 to 7 name a band. A higher set bit adds nothing to the list.
-                    case Rx_Legacy.BP_GET_FREQ_BANDS:
+                    case BP_GET_FREQ_BANDS:
                         tmp_str = "";
                         us = (UInt16)((rx_tlv.data[0][0] << 8) | rx_tlv.data[0][1]);
                         for (i = 0; i < 16; i++)
@@ -299,7 +299,7 @@ namespace bintest
                         Freq_Bands_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_L_BAND_RANGE:
+                    case BP_GET_L_BAND_RANGE:
                         // This is a 40-bit big-endian value over five bytes. Each byte is widened
                         // to UInt64 before shifting, because a 32-bit shift by 32 would wrap to a
                         // shift of 0. For example, 00 59 68 2F 00 is 1,500,000,000, which shows as
@@ -321,7 +321,7 @@ namespace bintest
                         rx_status_string = "BP_GET_L_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_U_BAND_RANGE:
+                    case BP_GET_U_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -340,7 +340,7 @@ namespace bintest
                         break;
 
                     // The M band range goes only into the status string. No text box is filled.
-                    case Rx_Legacy.BP_GET_M_BAND_RANGE:
+                    case BP_GET_M_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -356,7 +356,7 @@ namespace bintest
                         rx_status_string = "BP_GET_M_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_LS_BAND_RANGE:
+                    case BP_GET_LS_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -374,7 +374,7 @@ namespace bintest
                         rx_status_string = "BP_GET_LS_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_US_BAND_RANGE:
+                    case BP_GET_US_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -392,7 +392,7 @@ namespace bintest
                         rx_status_string = "BP_GET_US_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_C_BAND_RANGE:
+                    case BP_GET_C_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -410,7 +410,7 @@ namespace bintest
                         rx_status_string = "BP_GET_C_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_MC_BAND_RANGE:
+                    case BP_GET_MC_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -428,7 +428,7 @@ namespace bintest
                         rx_status_string = "BP_GET_MC_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_EX_BAND_RANGE:
+                    case BP_GET_EX_BAND_RANGE:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -446,7 +446,7 @@ namespace bintest
                         rx_status_string = "BP_GET_EX_BAND_RANGE freq min = " + d.ToString("F3") + ", max = " + d2.ToString("F3") + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_MODE:
+                    case BP_GET_MODE:
                         b = rx_tlv.data[0][0];
                         // A reply longer than one byte carries both channels. A single byte is
                         // routed by dtx_current_channel: 0 or 1 writes the first field only, 2
@@ -470,7 +470,7 @@ namespace bintest
                         MO2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_CF_BR:
+                    case BP_GET_CF_BR:
                         tmp_str = "Normal";
                         tmp1_str = "Normal";
                         // Byte 0 is the mode flag, where 'A' means Auto. Bytes 1 to 4 are the rate
@@ -540,7 +540,7 @@ namespace bintest
                         CF_BR2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_DATA_POL:
+                    case BP_GET_DATA_POL:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -561,7 +561,7 @@ namespace bintest
                         DP2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_CLOCK_POL:
+                    case BP_GET_CLOCK_POL:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -594,7 +594,7 @@ namespace bintest
                         CP2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_FREQ:
+                    case BP_GET_FREQ:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -625,7 +625,7 @@ namespace bintest
                         FR2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_RAND_ON:
+                    case BP_GET_RAND_ON:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -646,7 +646,7 @@ namespace bintest
                         RA2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_DIFF_ENCODE:
+                    case BP_GET_DIFF_ENCODE:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -667,7 +667,7 @@ namespace bintest
                         DE2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_RF_STATE:
+                    case BP_GET_RF_STATE:
                         b = rx_tlv.data[0][0];
                         // Each channel sends two bytes, the requested RF state followed by the
                         // actual RF state. A dual reply repeats the pair at bytes 2 and 3.
@@ -702,7 +702,7 @@ namespace bintest
                         Actual_RF2_State_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_CLOCK_SOURCE:
+                    case BP_GET_CLOCK_SOURCE:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -723,7 +723,7 @@ namespace bintest
                         CS2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_INT_CLOCK:
+                    case BP_GET_INT_CLOCK:
                         u = (UInt32)(rx_tlv.data[0][0] << 24);
                         u |= (UInt32)(rx_tlv.data[0][1] << 16);
                         u |= (UInt32)(rx_tlv.data[0][2] << 8);
@@ -752,13 +752,13 @@ namespace bintest
                         IC2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_DATA_SOURCE:
+                    case BP_GET_DATA_SOURCE:
                         b = rx_tlv.data[0][0];
                         DS_textBox.Text = b.ToString();
                         rx_status_string = "BP_GET_DATA_SOURCE DS = " + b.ToString() + ".";
                         break;
 
-                    case Rx_Legacy.BP_GET_INT_DATA:
+                    case BP_GET_INT_DATA:
                         b = rx_tlv.data[0][0];
                         u = (UInt32)(rx_tlv.data[0][1] << 24);
                         u |= (UInt32)(rx_tlv.data[0][2] << 16);
@@ -912,7 +912,7 @@ namespace bintest
                         ID2_len_bits_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_FREQSTEP:
+                    case BP_GET_FREQSTEP:
                         ul = (UInt64)rx_tlv.data[0][0] << 32;
                         ul |= (UInt64)rx_tlv.data[0][1] << 24;
                         ul |= (UInt64)rx_tlv.data[0][2] << 16;
@@ -943,7 +943,7 @@ namespace bintest
                         FS2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_VAR_POWER_NEW:
+                    case BP_GET_VAR_POWER_NEW:
                         tmp_str = "";
                         // Three ASCII characters form a value with one decimal place. For example,
                         // '2','5','3' gives "25.3". The second channel uses bytes 3 to 5.
@@ -974,7 +974,7 @@ namespace bintest
                         NVP2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_HP_LEVEL:
+                    case BP_GET_HP_LEVEL:
                         tmp_str = "";
                         tmp_str += (Char)rx_tlv.data[0][0];
                         tmp_str += (Char)rx_tlv.data[0][1];
@@ -1003,7 +1003,7 @@ namespace bintest
                         HP2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_LP_LEVEL:
+                    case BP_GET_LP_LEVEL:
                         tmp_str = "";
                         tmp_str += (Char)rx_tlv.data[0][0];
                         tmp_str += (Char)rx_tlv.data[0][1];
@@ -1032,7 +1032,7 @@ namespace bintest
                         LP2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_LDPC_STATE:
+                    case BP_GET_LDPC_STATE:
                         b = rx_tlv.data[0][0];
                         b2 = rx_tlv.data[0][1];
                         if (rx_tlv.len[0] > 2)
@@ -1074,7 +1074,7 @@ namespace bintest
                         LD_Codename_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_CC_STATE:
+                    case BP_GET_CC_STATE:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -1095,7 +1095,7 @@ namespace bintest
                         CC2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_MC_STATE:
+                    case BP_GET_MC_STATE:
                         b = rx_tlv.data[0][0];
                         if (rx_tlv.len[0] > 1)
                         {
@@ -1116,7 +1116,7 @@ namespace bintest
                         MC2_textBox.Update();
                         break;
  
-                    case Rx_Legacy.BP_GET_CDE_STATE:
+                    case BP_GET_CDE_STATE:
                         b = rx_tlv.data[0][0];
                         if(rx_tlv.len[0] > 1)
                         {
@@ -1137,7 +1137,7 @@ namespace bintest
                         CDE2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_CD_VALUE:
+                    case BP_GET_CD_VALUE:
                         // This is a big-endian 24-bit value in hundredths. For example, 00 04 D2
                         // is 1234, which shows as 12.34.
                         u = (UInt32)(rx_tlv.data[0][0] << 16);
@@ -1166,7 +1166,7 @@ namespace bintest
                         CD2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_MS_VALUE:
+                    case BP_GET_MS_VALUE:
                         // Five ASCII digits are read as a value in hundredths. For example,
                         // "01234" gives 12.34. The second channel uses bytes 5 to 9.
                         u = (UInt32)((rx_tlv.data[0][0] - 0x30) * 10000);
@@ -1199,35 +1199,35 @@ namespace bintest
                         MS2_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_AC_ENABLE:
+                    case BP_GET_AC_ENABLE:
                         b = rx_tlv.data[0][0];
                         AC_textBox.Text = b.ToString();
                         rx_status_string = "BP_GET_AC_ENABLE AC = " + b.ToString() + ".";
                         AC_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_CF_DISABLE:
+                    case BP_GET_CF_DISABLE:
                         b = rx_tlv.data[0][0];
                         CF_textBox.Text = b.ToString();
                         rx_status_string = "BP_GET_CF_DISABLE CF = " + b.ToString() + ".";
                         CF_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_RZ_STATE:
+                    case BP_GET_RZ_STATE:
                         b = rx_tlv.data[0][0];
                         RZ_textBox.Text = b.ToString();
                         rx_status_string = "BP_GET_RZ_STATE RZ = " + b.ToString() + ".";
                         RZ_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_OC_STATE:
+                    case BP_GET_OC_STATE:
                         b = rx_tlv.data[0][0];
                         OC_textBox.Text = b.ToString();
                         rx_status_string = "BP_GET_OC_STATE OC = " + b.ToString() + ".";
                         OC_textBox.Update();
                         break;
 
-                    case Rx_Legacy.BP_GET_BP_PASSTHRU_ENABLE:
+                    case BP_GET_BP_PASSTHRU_ENABLE:
                         b = rx_tlv.data[0][0];
                         ASCII_Passthru_Enable_textBox.Text = b.ToString();
                         rx_status_string = "BP_GET_BP_PASSTHRU_ENABLE BP passthru = " + b.ToString() + ".";
@@ -1672,7 +1672,7 @@ namespace bintest
                         ModelNumber_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_SERNUM:
+                    case OLD_GET_DEVICE_SERNUM:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1685,7 +1685,7 @@ namespace bintest
                         SerialNumber_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_AVAIL_MODES:
+                    case OLD_GET_AVAIL_MODES:
                         us = (UInt16)((rx_tlv.data[0][0] << 8) | rx_tlv.data[0][1]);
                         tmp_str = "";
                         for (i = 0; i < 16; i++)
@@ -1756,7 +1756,7 @@ namespace bintest
                         Available_Modes_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_BITRATE_MAX:
+                    case OLD_GET_BITRATE_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1767,7 +1767,7 @@ namespace bintest
                         BR_Max_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_BITRATE_MIN:
+                    case OLD_GET_BITRATE_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1778,7 +1778,7 @@ namespace bintest
                         BR_Min_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_SOFTVER:
+                    case OLD_GET_SOFTWARE_VER:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1789,7 +1789,7 @@ namespace bintest
                         FirmwareVersion_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FPGAVER:
+                    case OLD_GET_FPGA_VER:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1800,7 +1800,7 @@ namespace bintest
                         FPGAVersion_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_BAND_AVAIL:
+                    case OLD_GET_BANDS_AVAIL:
                         tmp_str = "";
                         b = rx_tlv.data[0][0];
                         // Only the low four bits name a band in the legacy reply.
@@ -1830,7 +1830,7 @@ namespace bintest
                         Freq_Bands_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND:
+                    case OLD_GET_FREQ_BANDS:
                         tmp_str = "";
                         b = rx_tlv.data[0][0];
                         for(i = 0; i < rx_tlv.len[0]; i++)
@@ -1844,7 +1844,7 @@ namespace bintest
                         Freq_Bands_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_S_MAX:
+                    case OLD_GET_FREQ_BAND_S_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1855,7 +1855,7 @@ namespace bintest
                         S_Band_Freq_Max_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_S_MIN:
+                    case OLD_GET_FREQ_BAND_S_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1866,7 +1866,7 @@ namespace bintest
                         S_Band_Freq_Min_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_L_MAX:
+                    case OLD_GET_FREQ_BAND_L_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1877,7 +1877,7 @@ namespace bintest
                         L_Band_Freq_Max_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_L_MIN:
+                    case OLD_GET_FREQ_BAND_L_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1888,7 +1888,7 @@ namespace bintest
                         L_Band_Freq_Min_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_U_MAX:
+                    case OLD_GET_FREQ_BAND_U_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1899,7 +1899,7 @@ namespace bintest
                         U_Band_Freq_Max_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_U_MIN:
+                    case OLD_GET_FREQ_BAND_U_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1910,7 +1910,7 @@ namespace bintest
                         U_Band_Freq_Min_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_C_MAX:
+                    case OLD_GET_FREQ_BAND_C_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1921,7 +1921,7 @@ namespace bintest
                         C_Band_Freq_Max_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_C_MIN:
+                    case OLD_GET_FREQ_BAND_C_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1932,7 +1932,7 @@ namespace bintest
                         C_Band_Freq_Min_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_MID_C_MAX:
+                    case OLD_GET_FREQ_BAND_MID_C_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1943,7 +1943,7 @@ namespace bintest
                         MC_Band_Freq_Max_textBox.Update();
                         break;
 
-                    case Rx_Legacy.LEGACY_GET_FREQ_BAND_MID_C_MIN:
+                    case OLD_GET_FREQ_BAND_MID_C_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -1958,12 +1958,12 @@ namespace bintest
 // PROCESS OLD PRE x.xx COMMANDS
 /////////
 
-                    case Rx_x_xx.TX_GET_NEW_VP_AVAIL:
+                    case TX_GET_NEW_VP_AVAIL:
                         // A first byte of 1 means supported. Any other value means not supported.
                         rx_status_string = "TX_GET_NEW_VP_AVAIL " + (((rx_tlv.data[0][0] == 1) ? "" : "NOT ") + "supported.");
                         break;
 
-                    case Rx_x_xx.TX_GET_MODE:
+                    case TX_GET_MODE:
                         // The legacy mode is a one-hot big-endian word mapped to a mode number.
                         // Bit 15 maps to 6 and bit 6 maps to 9. A word that is not one of the
                         // listed bits maps to 255, and the mode box is then left unchanged.
@@ -2021,7 +2021,7 @@ namespace bintest
                         }
                         break;
 
-                    case Rx_x_xx.TX_GET_DATA_POL:
+                    case TX_GET_DATA_POL:
                         tmp_str = "";
                         // Only 0 and 1 are accepted. They are shown as the characters '0' and '1'.
                         // Any other value leaves the box unchanged and reports the byte in hex.
@@ -2036,7 +2036,7 @@ namespace bintest
                             rx_status_string = "TX_GET_DATA_POL Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
 
-                    case Rx_x_xx.TX_GET_CLOCK_POL:
+                    case TX_GET_CLOCK_POL:
                         tmp_str = "";
                         if ((rx_tlv.data[0][0] == 1) || (rx_tlv.data[0][0] == 0))
                         {
@@ -2049,7 +2049,7 @@ namespace bintest
                             rx_status_string = "TX_GET_CLOCK_POL Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
 
-                    case Rx_x_xx.TX_GET_FREQ:
+                    case TX_GET_FREQ:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2060,7 +2060,7 @@ namespace bintest
                         FR_textBox.Update();
                         break;
 
-                    case Rx_x_xx.TX_GET_RAND_ON:
+                    case TX_GET_RAND_ON:
                         tmp_str = "";
                         if ((rx_tlv.data[0][0] == 1) || (rx_tlv.data[0][0] == 0))
                         {
@@ -2073,7 +2073,7 @@ namespace bintest
                             rx_status_string = "TX_GET_RAND_ON Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
                         
-                    case Rx_x_xx.TX_GET_DIFF_ENCODE:
+                    case TX_GET_DIFF_ENCODE:
                         tmp_str = "";
                         if ((rx_tlv.data[0][0] == 1) || (rx_tlv.data[0][0] == 0))
                         {
@@ -2086,7 +2086,7 @@ namespace bintest
                             rx_status_string = "TX_GET_DIFF_ENCODE Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
 
-                    case Rx_x_xx.TX_GET_RF_ON:
+                    case TX_GET_RF_ON:
                         tmp_str = "";
                         if ((rx_tlv.data[0][0] == 1) || (rx_tlv.data[0][0] == 0))
                         {
@@ -2099,7 +2099,7 @@ namespace bintest
                             rx_status_string = "TX_GET_RF_ON Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
                         
-                    case Rx_x_xx.TX_GET_CLOCK_SOURCE:
+                    case TX_GET_CLOCK_SOURCE:
                         tmp_str = "";
                         if ((rx_tlv.data[0][0] == 1) || (rx_tlv.data[0][0] == 0))
                         {
@@ -2112,7 +2112,7 @@ namespace bintest
                             rx_status_string = "TX_GET_CLOCK_SOURCE Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
 
-                    case Rx_x_xx.TX_GET_INT_CLOCK:
+                    case TX_GET_INT_CLOCK:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2123,7 +2123,7 @@ namespace bintest
                         IC_textBox.Update();
                         break;
 
-                    case Rx_x_xx.TX_GET_DATA_SOURCE:
+                    case TX_GET_DATA_SOURCE:
                         tmp_str = "";
                         if ((rx_tlv.data[0][0] == 1) || (rx_tlv.data[0][0] == 0))
                         {
@@ -2136,7 +2136,7 @@ namespace bintest
                             rx_status_string = "TX_GET_DATA_SOURCE Invalid value ( " + rx_tlv.data[0][0].ToString("X2") + "h ).";
                         break;
 
-                    case Rx_x_xx.TX_GET_INT_DATA:
+                    case TX_GET_INT_DATA:
                         b = rx_tlv.data[0][0];
                         // Code 5 carries a 16-bit custom pattern in bytes 1 and 2. An unlisted
                         // code leaves the ID box with its previous text.
@@ -2157,7 +2157,7 @@ namespace bintest
                         rx_status_string = "TX_GET_INT_DATA = " + ID_textBox.Text;
                         break;
 
-                    case Rx_x_xx.TX_GET_TEMP:
+                    case TX_GET_TEMP:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2168,7 +2168,7 @@ namespace bintest
                         PA_Temp_textBox.Update();
                         break;
 
-                    case Rx_x_xx.TX_GET_FREQSTEP:
+                    case TX_GET_FREQSTEP:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2179,7 +2179,7 @@ namespace bintest
                         FS_textBox.Update();
                         break;
 
-                    case Rx_x_xx.TX_GET_VAR_POWER:
+                    case TX_GET_VAR_POWER:
                         tmp_str = "";
                         // The first byte is shown as a number only when len[0] is between 0 and
                         // 31. Otherwise an empty value is shown.
@@ -2190,7 +2190,7 @@ namespace bintest
                         VP_textBox.Update();
                         break;
 
-                    case Rx_x_xx.TX_GET_VAR_POWER_NEW:
+                    case TX_GET_VAR_POWER_NEW:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2201,7 +2201,7 @@ namespace bintest
                         NVP_textBox.Update();
                         break;
 
-                    case Rx_x_xx.TX_GET_INT_CLOCK_MAX:
+                    case TX_GET_INT_CLOCK_MAX:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2212,7 +2212,7 @@ namespace bintest
                         rx_status_string = "TX_GET_INT_CLOCK_MAX = " + tmp_str + ".";
                         break;
 
-                    case Rx_x_xx.TX_GET_INT_CLOCK_MIN:
+                    case TX_GET_INT_CLOCK_MIN:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
@@ -2223,11 +2223,11 @@ namespace bintest
                         rx_status_string = "TX_GET_INT_CLOCK_MIN = " + tmp_str + ".";
                         break;
 
-                    case Rx_x_xx.TX_SAVE_CMD:
+                    case TX_SAVE_CMD:
                         rx_status_string = "TX_SAVE_CMD Save Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_GET_CONFIG_STATUS:
+                    case TX_GET_CONFIG_STATUS:
                         b = rx_tlv.data[0][0];
                         MO_textBox.Text = b.ToString();
                         b = rx_tlv.data[0][1];
@@ -2288,7 +2288,7 @@ namespace bintest
                         rx_status_string = "TX_GET_CONFIG_STATUS msg received.";
                         break;
 
-                    case Rx_x_xx.TX_GET_POWER_STATUS:
+                    case TX_GET_POWER_STATUS:
                         c = (Char)rx_tlv.data[0][0];
                         b = rx_tlv.data[0][1];
                         // The whole part is one byte and the hundredths are the next byte. For
@@ -2312,55 +2312,55 @@ namespace bintest
  /////////
  // CHECK TX SET ACKS
  /////////
-                    case Rx_x_xx.TX_SET_MODE_ACK:
+                    case TX_SET_MODE:
                         rx_status_string = "TX_SET_MODE  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_DATA_POL_ACK:
+                    case TX_SET_DATA_POL:
                         rx_status_string = "TX_SET_DATA_POL  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_CLOCK_POL_ACK:
+                    case TX_SET_CLOCK_POL:
                         rx_status_string = "TX_SET_CLOCK_POL  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_FREQ_ACK:
+                    case TX_SET_FREQ:
                         rx_status_string = "TX_SET_FREQ  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_RAND_ON_ACK:
+                    case TX_SET_RAND_ON:
                         rx_status_string = "TX_SET_RAND_ON  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_DIFF_ENCODE_ACK:
+                    case TX_SET_DIFF_ENCODE:
                         rx_status_string = "TX_SET_DIFF_ENCODE  Cmd Acknowledged.";
                         break;
                     
-                    case Rx_x_xx.TX_SET_RF_ON_ACK:
+                    case TX_SET_RF_ON:
                         rx_status_string = "TX_SET_RF_ON  Cmd Acknowledged.";
                         break;
                     
-                    case Rx_x_xx.TX_SET_CLOCK_SOURCE_ACK:
+                    case TX_SET_CLOCK_SOURCE:
                         rx_status_string = "TX_SET_CLOCK_SOURCE  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_INT_CLOCK_ACK:
+                    case TX_SET_INT_CLOCK:
                         rx_status_string = "TX_SET_INT_CLOCK  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_DATA_SOURCE_ACK:
+                    case TX_SET_DATA_SOURCE:
                         rx_status_string = "TX_SET_DATA_SOURCE  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_INT_DATA_ACK:
+                    case TX_SET_INT_DATA:
                         rx_status_string = "TX_SET_INT_DATA  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_VAR_POWER_ACK:
+                    case TX_SET_VAR_POWER:
                         rx_status_string = "TX_SET_VAR_POWER  Cmd Acknowledged.";
                         break;
 
-                    case Rx_x_xx.TX_SET_VAR_POWER_NEW_ACK:
+                    case TX_SET_VAR_POWER_NEW:
                         rx_status_string = "TX_SET_VAR_POWER_NEW  Cmd Acknowledged.";
                         break;
 
