@@ -56,9 +56,9 @@ namespace bintest
 			// on the legacy-only checkbox when this runs, so the table has to be rebuilt if that
 			// box changes.
 			if (Legacy_BinProt_Only_checkBox.Checked)
-				basic_rt_elements[i].test_tag = (int)TX_SET_CLOCK_SOURCE;
+				basic_rt_elements[i].test_tag = TX_SET_CLOCK_SOURCE;
 			else
-				basic_rt_elements[i].test_tag = (int)BP_SET_MODE;
+				basic_rt_elements[i].test_tag = BP_SET_MODE;
 			basic_rt_elements[i].c1_data_textbox = null;
 			basic_rt_elements[i].c2_data_textbox = null;
 			basic_rt_elements[i].dual_cmd = false;
@@ -70,9 +70,9 @@ namespace bintest
 			Array.Resize(ref basic_rt_elements, basic_rt_elements.Length + 1);
 			basic_rt_elements[i].test_button = BP_Test_Timeout_Response_button;
 			if (Legacy_BinProt_Only_checkBox.Checked)
-				basic_rt_elements[i].test_tag = (int)TX_SET_CLOCK_SOURCE;
+				basic_rt_elements[i].test_tag = TX_SET_CLOCK_SOURCE;
 			else
-				basic_rt_elements[i].test_tag = (int)BP_SET_MODE;
+				basic_rt_elements[i].test_tag = BP_SET_MODE;
 			basic_rt_elements[i].c1_data_textbox = null;
 			basic_rt_elements[i].c2_data_textbox = null;
 			basic_rt_elements[i].dual_cmd = false;

@@ -1968,7 +1968,7 @@ namespace bintest
                         // Bit 15 maps to 6 and bit 6 maps to 9. A word that is not one of the
                         // listed bits maps to 255, and the mode box is then left unchanged.
                         us = (UInt16)(rx_tlv.data[0][0] << 8);
-                        us += (UInt16)rx_tlv.data[0][1];
+                        us += rx_tlv.data[0][1];
                         switch (us)
                         {
                             case 1:
@@ -2270,8 +2270,8 @@ namespace bintest
                         // The frequency is a 16-bit whole part plus a 32-bit part in millionths.
                         // For example, us = 2250 and u = 500000 give 2250.5000.
                         us = (UInt16)((rx_tlv.data[0][3] << 8) + rx_tlv.data[0][4]);
-                        u = (UInt32)(((UInt32)rx_tlv.data[0][5] << 24) + ((UInt32)rx_tlv.data[0][6] << 16) +
-                            ((UInt32)rx_tlv.data[0][7] << 8) + rx_tlv.data[0][8]);
+                        u = ((UInt32)rx_tlv.data[0][5] << 24) + ((UInt32)rx_tlv.data[0][6] << 16) +
+                            ((UInt32)rx_tlv.data[0][7] << 8) + rx_tlv.data[0][8];
                         d = (us * 1000000.0 + u) / 1000000.0;
                         FR_textBox.Text = d.ToString("F4");
                         MO_textBox.Update();

@@ -68,7 +68,7 @@ namespace bintest
 	
 	        // Length comes from bytes 2 and 3, high byte first. For the test packet (0x00, 0x05)
 	        // the length is 5, and adding the 4 header bytes gives 9.
-	        int len=(int)(local_tlv_buffer[2]*256+local_tlv_buffer[3]);
+	        int len=local_tlv_buffer[2]*256+local_tlv_buffer[3];
 	        len+=4;
 	
 	        checksum=0;

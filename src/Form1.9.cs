@@ -28,7 +28,7 @@ namespace bintest
             // [4..5] first tag (big-endian), [6] tag data length, [7..] tag data, then a 2-byte
             // checksum.
             tlv_buffer[0] = 1;                      // 01. binprot header
-            tlv_buffer[1] = (byte)BP_SND_ID;        // 2D's unit id, send id
+            tlv_buffer[1] = BP_SND_ID;        // 2D's unit id, send id
 
             tx_tlv.dev_id = BP_SND_ID;
             
@@ -744,7 +744,7 @@ namespace bintest
                         else tlv_buffer[ptr_mar++] = 5;
                         // The 16-bit value is widened so that the same 4-byte loop below serves
                         // both modes. The upper two bytes are then always 0.
-                        dev_hold = (UInt32)pn_hold;
+                        dev_hold = pn_hold;
                     }
                     for (j = 0; j < 4; j++)
                         tlv_buffer[ptr_mar++] = (byte)(dev_hold >> ((3 - j) * 8) & 0xff);
@@ -805,7 +805,7 @@ namespace bintest
                     {
                         // The division is truncated by the byte cast, so each step takes the
                         // leading digit. The modulo then drops it for the next place.
-                        tlv_buffer[ptr_mar++] = (byte)((double)val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
+                        tlv_buffer[ptr_mar++] = (byte)(val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
                         val_hold %= (int)Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j);
                     }
                 }
@@ -830,7 +830,7 @@ namespace bintest
                     val_hold = (int)(tempp * 10);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                     {
-                        tlv_buffer[ptr_mar++] = (byte)((double)val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
+                        tlv_buffer[ptr_mar++] = (byte)(val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
                         val_hold %= (int)Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j);
                     }
                 }
@@ -855,7 +855,7 @@ namespace bintest
                     val_hold = (int)(tempp * 10);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                     {
-                        tlv_buffer[ptr_mar++] = (byte)((double)val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
+                        tlv_buffer[ptr_mar++] = (byte)(val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
                         val_hold %= (int)Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j);
                     }
                 }
@@ -1006,7 +1006,7 @@ namespace bintest
                     val_hold = (int)Math.Round(tempp * 100);
                     for (j = 0; j < BP_sent_msg_first_tag_len; j++)
                     {
-                        tlv_buffer[ptr_mar++] = (byte)((double)val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
+                        tlv_buffer[ptr_mar++] = (byte)(val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j) + 0x30);
                         val_hold %= (int)Math.Pow(10, BP_sent_msg_first_tag_len - 1 - j);
                     }
                 }
@@ -1173,8 +1173,8 @@ namespace bintest
                 {   // Bad ID test msg using new protocol
                     // The id is written one above BP_SND_ID, both in the frame and in tx_tlv, so
                     // the device should reject the message as addressed elsewhere.
-                    tlv_buffer[1] = (byte)BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test
-                    tx_tlv.dev_id = (byte)BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test 
+                    tlv_buffer[1] = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test
+                    tx_tlv.dev_id = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test 
                     // Tag 2 carries no data. Only the wrong id matters for this test.
                     BP_sent_msg_first_tag = 2;                  // 0x0002 = the byte placed here does nothing, just a test
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
@@ -1522,7 +1522,7 @@ namespace bintest
                         }
                         else
                         {
-                            tlv_buffer[ptr_mar++] = (byte)((double)freq_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j) + 0x30);
+                            tlv_buffer[ptr_mar++] = (byte)(freq_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j) + 0x30);
                             freq_hold %= (UInt32)Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j);
                         }
                     }
@@ -1608,7 +1608,7 @@ namespace bintest
                         }
                         else
                         {
-                            tlv_buffer[ptr_mar++] = (byte)((double)dev_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j) + 0x30);
+                            tlv_buffer[ptr_mar++] = (byte)(dev_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j) + 0x30);
                             // The remainder is taken in double and cast back, which keeps the next
                             // digit's input within UInt32.
                             dev_hold = (UInt32)(dev_hold % Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j));
@@ -1872,7 +1872,7 @@ namespace bintest
                         }
                         else
                         {
-                            tlv_buffer[ptr_mar++] = (byte)((double)val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j) + 0x30);
+                            tlv_buffer[ptr_mar++] = (byte)(val_hold / Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j) + 0x30);
                             val_hold %= (int)Math.Pow(10, BP_sent_msg_first_tag_len - 2 - i + j);
                         }
                     }
@@ -1886,8 +1886,8 @@ namespace bintest
                 }
                 else if (sender == BP_Test_BAD_ID_Response_button)
                 {   // Bad ID test msg
-                    tlv_buffer[1] = (byte)BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test
-                    tx_tlv.dev_id = (byte)BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test 
+                    tlv_buffer[1] = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test
+                    tx_tlv.dev_id = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test 
                     // This legacy bad-id test is the same as in the current protocol: id+1 with a
                     // data-less tag 2.
                     BP_sent_msg_first_tag = 2;                  // 0x0002 = the byte placed here does nothing, just a test
@@ -2018,7 +2018,7 @@ namespace bintest
                 // bytes of the full frame. For a 1-byte set (payload 6, frame 10) only 6 of the 10
                 // bytes go out, so the device never sees a complete message.
                 if (sender == BP_Test_Timeout_Response_button)  //  test to see if we get the timeout
-                    BT_SerialPort.Write(tlv_buffer, 0, (int)BP_sent_msg_payload_length);
+                    BT_SerialPort.Write(tlv_buffer, 0, BP_sent_msg_payload_length);
                 else
                 {
                     BT_SerialPort.Write(tlv_buffer, 0, (int)(BP_sent_msg_payload_length + 4));      // length = payld+4 since we're

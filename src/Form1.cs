@@ -1008,16 +1008,16 @@ namespace bintest
         /* Chars per request for status.  
          */
         private int[] prompt_len = new int[15] {
-            (int) 132, (int) 121, (int) 98, (int) 96, (int) 96,
-            (int) 120, (int) 96, (int) 133, (int) 181, (int) 110,
-            (int) 120, (int) 125, (int) 100, (int) 98, (int) 95
+            132, 121, 98, 96, 96,
+            120, 96, 133, 181, 110,
+            120, 125, 100, 98, 95
         };
 
         /* Expected chars per answer.  */
         private int[] resp_len = new int[15] {
-            (int) 213, (int) 208, (int) 192, (int) 179, (int) 179,
-            (int) 208, (int) 179, (int) 237, (int) 282, (int) 190,
-            (int) 202, (int) 182, (int) 204, (int) 179, (int) 179
+            213, 208, 192, 179, 179,
+            208, 179, 237, 282, 190,
+            202, 182, 204, 179, 179
         };
 
         /* Messages for DEBUG_RAW_DATA and DEBUG_PARTIAL_DATA.  
