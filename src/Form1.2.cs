@@ -391,7 +391,7 @@ namespace bintest
             // box with "0".
             Array.Resize(ref legacy_rt_elements, legacy_rt_elements.Length + 1);
             legacy_rt_elements[i].test_button = this.BP_Save_button; // Save
-            legacy_rt_elements[i].test_tag = 64;
+            legacy_rt_elements[i].test_tag = TX_SAVE_CMD;
             legacy_rt_elements[i].c1_data_textbox = this.Preset_Number_textBox;
             legacy_rt_elements[i].c2_data_textbox = null;
             legacy_rt_elements[i].dual_cmd = false;
@@ -415,7 +415,7 @@ namespace bintest
             legacy_rt_elements[i++].Test_status = "None Yet";
             Array.Resize(ref legacy_rt_elements, legacy_rt_elements.Length+1);
             legacy_rt_elements[i].test_button = this.BP_Set_MO_button; // Set Mode Op
-            legacy_rt_elements[i].test_tag = 16;
+            legacy_rt_elements[i].test_tag = TX_SET_MODE;
             legacy_rt_elements[i].c1_data_textbox = this.MO_textBox;
             legacy_rt_elements[i].c2_data_textbox = null;
             legacy_rt_elements[i].dual_cmd = false;

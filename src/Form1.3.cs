@@ -30,9 +30,7 @@ namespace bintest
 			// step goes through the same command as a manual one. Repeating the button in later
 			// entries is allowed, as the mode, RF and LDPC set entries show.
 			TX_rt_elements[ind].test_button = BP_Get_BP_Version_button;
-			// This is the only entry whose command code is a bare number rather than a named
-			// constant. A search for the named constants will not find it.
-			TX_rt_elements[ind].test_tag = 16384;                               //BP version:
+			TX_rt_elements[ind].test_tag = BP_GET_BP_VERSION;                            //BP version:
 			// A query entry has no input text box, so both data boxes stay null. Only set entries
 			// name c1_data_textbox.
 			TX_rt_elements[ind].c1_data_textbox = null;

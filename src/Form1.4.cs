@@ -30,7 +30,7 @@ namespace bintest
             // Array.Resize fills the new slot with a default value, so every field is assigned
             // here, even the ones set to null, false or "".
             DTX_rt_elements[i].test_button = BP_Get_BP_Version_button;
-            DTX_rt_elements[i].test_tag = 16384;
+            DTX_rt_elements[i].test_tag = BP_GET_BP_VERSION;
             DTX_rt_elements[i].c1_data_textbox = null;
             DTX_rt_elements[i].c2_data_textbox = null;
             DTX_rt_elements[i].dual_cmd = false;

@@ -19,7 +19,7 @@ namespace bintest
 
 			Array.Resize(ref basic_rt_elements, basic_rt_elements.Length + 1);
 			basic_rt_elements[i].test_button = BP_Test_NAK_Response_button;
-			basic_rt_elements[i].test_tag = 1;
+			basic_rt_elements[i].test_tag = BP_NAK_TAG;
 			basic_rt_elements[i].c1_data_textbox = null;
 			basic_rt_elements[i].c2_data_textbox = null;
 			basic_rt_elements[i].dual_cmd = false;
@@ -30,7 +30,7 @@ namespace bintest
 
 			Array.Resize(ref basic_rt_elements, basic_rt_elements.Length + 1);
 			basic_rt_elements[i].test_button = BP_Test_BAD_ID_Response_button;
-			basic_rt_elements[i].test_tag = 2;
+			basic_rt_elements[i].test_tag = BP_NAK_BAD_ID_TAG;
 			basic_rt_elements[i].c1_data_textbox = null;
 			basic_rt_elements[i].c2_data_textbox = null;
 			basic_rt_elements[i].dual_cmd = false;
@@ -41,7 +41,7 @@ namespace bintest
 
 			Array.Resize(ref basic_rt_elements, basic_rt_elements.Length + 1);
 			basic_rt_elements[i].test_button = BP_Test_UNKNOWN_TAG_Response_button;
-			basic_rt_elements[i].test_tag = 4;
+			basic_rt_elements[i].test_tag = BP_UNKNOWN_TAG_TAG;
 			basic_rt_elements[i].c1_data_textbox = null;
 			basic_rt_elements[i].c2_data_textbox = null;
 			basic_rt_elements[i].dual_cmd = false;
@@ -133,14 +133,14 @@ namespace bintest
 			else if (binary_cmd_in_progress && ((elapsed_ms - binary_protocol_timer_count) > 150))
 			{
 				binary_cmd_in_progress = false;
-				bp_current_state = 0;
+				bp_current_state = BP_INACTIVE_STATE;
 			}
 			//a completed BP message is waiting, parse it
 			else if (next_rxtlv_in != next_rxtlv_out)
 			{
 				parse_binary_msg(ref RX_tlv[next_rxtlv_out]);
 				next_rxtlv_out++;
-				if (next_rxtlv_out >= 64) next_rxtlv_out = 0;
+				if (next_rxtlv_out >= MAX_TLV_RX_MSGS) next_rxtlv_out = 0;
 
 				Last_Rx_Binprot_msg_textBox.Lines = BP_RxLines;
 				Last_Rx_Binprot_msg_textBox.Select(Last_Rx_Binprot_msg_textBox.TextLength, 0);
@@ -780,7 +780,7 @@ namespace bintest
 				// byte goes to the binary parser until binary_cmd_in_progress clears. The
 				// zero-to-'!' substitution above is skipped while a message is in progress, so
 				// binary payload bytes reach the parser unchanged.
-				if (binary_cmd_in_progress || sprx_tchar == 0x01)
+				if (binary_cmd_in_progress || sprx_tchar == SOH)
 				{
 					//parse the binary message into RX_tlv[next_rxtlv_in]
 					handle_binary_cmd(sprx_tchar, ref RX_tlv[next_rxtlv_in]);
@@ -815,7 +815,7 @@ namespace bintest
 						// grows by one. Once it holds 4096 entries it scrolls instead: everything
 						// shifts down one place and last_DebugConsoleLines_length steps back with
 						// it, so the line scanner in timer1 does not skip a line.
-						if (DebugConsoleLines.Length >= 4096)
+						if (DebugConsoleLines.Length >= MAX_RAW_DATA_LINES)
 						{
 							Array.Copy(DebugConsoleLines, 1, DebugConsoleLines, 0, DebugConsoleLines.Length - 1);
 							if (last_DebugConsoleLines_length > 0)

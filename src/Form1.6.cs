@@ -11,17 +11,17 @@ namespace bintest
 
         /// <summary>
         /// Byte-at-a-time receiver for one framed message: 0x01 start, device ID, two-byte payload
-        /// length, then tag/len/data groups, then a two-byte checksum. Any state outside 0..9
-        /// resets to 0.
+        /// length, then tag/len/data groups, then a two-byte checksum. Any state past
+        /// BP_GET_CHECKSUM2_STATE resets to BP_INACTIVE_STATE.
         /// </summary>
         private void handle_binary_cmd(char new_char, ref TLV_MSG_TYPE rx_tlv)
         {
             // Save the rxed char in the bp_current_state machine
-            if (bp_current_state != 0)
+            if (bp_current_state != BP_INACTIVE_STATE)
             {
                 // Every byte after the start char is appended to last_bp_msg, so the hex dump in
-                // state 9 shows the whole frame. Growing by one each time costs a full copy per
-                // byte.
+                // BP_GET_CHECKSUM2_STATE shows the whole frame. Growing by one each time costs a
+                // full copy per byte.
                 Array.Resize(ref last_bp_msg, last_bp_msg.Length + 1);
                 last_bp_msg[last_bp_msg.Length - 1] = new_char;
             }
@@ -29,16 +29,16 @@ namespace bintest
             switch (bp_current_state)
             {
                 // Looking for start char
-                case 0:
-                    if (new_char == 0x01)   // BP Start char
+                case BP_INACTIVE_STATE:
+                    if (new_char == SOH)   // BP Start char
                     { 
                         rx_payload_length = 0;
                         calc_checksum     = 0;
                         rx_tlv.tag_count  = 0;
                         binary_cmd_in_progress = true;
-                        bp_current_state  = 1;
+                        bp_current_state  = BP_GET_SIGNATURE_STATE;
                         binary_protocol_timer_count = elapsed_ms;
-                        // State 0 only appends when it sees the start char. The buffer is
+                        // BP_INACTIVE_STATE only appends when it sees the start char. The buffer is
                         // restarted here so a new frame never carries bytes from an aborted one.
                         last_bp_msg = new char[1];
                         last_bp_msg[last_bp_msg.Length-1] = new_char;
@@ -46,43 +46,43 @@ namespace bintest
                     break;
 
                 // Then dev ID
-                case 1:
+                case BP_GET_SIGNATURE_STATE:
                     binary_protocol_timer_reset = true;
-                    bp_current_state = 2;
+                    bp_current_state = BP_GET_PAYLOAD_SIZE_MSB_STATE;
                     rx_tlv.dev_id = (byte)new_char;
                     break;
 
-                case 2:
+                case BP_GET_PAYLOAD_SIZE_MSB_STATE:
                     binary_protocol_timer_reset = true;
-                    bp_current_state = 3;
+                    bp_current_state = BP_GET_PAYLOAD_SIZE_LSB_STATE;
                     rx_tlv.payload_length = new_char;
                     break;
 
                 // Then size of payload must be within bounds
-                case 3:
+                case BP_GET_PAYLOAD_SIZE_LSB_STATE:
                     // The length arrives high byte first. For example, 0x00 then 0x0A gives
                     // payload_length 10.
                     rx_tlv.payload_length = (ushort)(rx_tlv.payload_length << 8);
                     rx_tlv.payload_length = (ushort)(rx_tlv.payload_length | new_char);
 
                     // Min valid payload is 5 (3 tag, 1 no data len, 2 checksum).
-                    if (rx_tlv.payload_length < 5 || rx_tlv.payload_length > 2048)
+                    if (rx_tlv.payload_length < MIN_PAYLOAD_LENGTH || rx_tlv.payload_length > MAX_PAYLOAD_LENGTH)
                     {
                         // Bad lengths drop straight back to hunting for 0x01. Bytes already
                         // consumed are not rescanned for a start char.
-                        bp_current_state = 0; // Payload length out of bounds; fail and restart
+                        bp_current_state = BP_INACTIVE_STATE; // Payload length out of bounds; fail and restart
                         binary_cmd_in_progress = false;
                     }
                     else
                     {
                         binary_protocol_timer_reset = true;
-                        bp_current_state = 4;
+                        bp_current_state = BP_GET_TLV_TAG_STATE;
                     }
                     break;
 
                 // Now waiting for tag (2 bytes),
                 // then data len (1 byte), then valid data if any
-                case 4:
+                case BP_GET_TLV_TAG_STATE:
                     binary_protocol_timer_reset = true;
                     try
                     {
@@ -100,32 +100,32 @@ namespace bintest
                             BP_filestream.Close();
                             BP_filestream = null;
                         }
-                        bp_current_state = 0;
+                        bp_current_state = BP_INACTIVE_STATE;
                         binary_cmd_in_progress = false;
                         break;
                     }
-                    bp_current_state = 5;
+                    bp_current_state = BP_GET_TLV_TAG2_STATE;
                     rx_payload_length++;
                     calc_checksum += new_char;
                     break;
 
-                case 5:
+                case BP_GET_TLV_TAG2_STATE:
                     binary_protocol_timer_reset = true;
                     // Second tag byte: the first byte becomes the high byte. For example, 0x40
                     // then 0x00 gives tag 0x4000.
                     rx_tlv.tag[rx_tlv.tag_count] <<= 8;
                     rx_tlv.tag[rx_tlv.tag_count] |= new_char;
-                    bp_current_state = 6;
+                    bp_current_state = BP_GET_TLV_TAG_LEN_STATE;
                     rx_payload_length++;
                     calc_checksum += new_char;
                     break;
 
-                case 6:
+                case BP_GET_TLV_TAG_LEN_STATE:
                     binary_protocol_timer_reset = true;
                     rx_tlv.len[rx_tlv.tag_count] = (byte)new_char;
                     if (new_char != 0)
                     {
-                        bp_current_state = 7;
+                        bp_current_state = BP_GET_TLV_TAG_DATA_STATE;
                         rx_data_len   = 0;
                     }
                     else
@@ -137,15 +137,15 @@ namespace bintest
                         // state is the checksum.
                         if (rx_payload_length + 1 + 2 < rx_tlv.payload_length)
                         { 
-                            bp_current_state = 4;  // max payload len not exceeded so more tags to come
+                            bp_current_state = BP_GET_TLV_TAG_STATE;  // max payload len not exceeded so more tags to come
                         }
-                        else bp_current_state = 8;
+                        else bp_current_state = BP_GET_CHECKSUM_STATE;
                     }
                     rx_payload_length++;
                     calc_checksum += new_char;
                     break;
 
-                case 7:
+                case BP_GET_TLV_TAG_DATA_STATE:
                     binary_protocol_timer_reset = true;
                     // Data bytes past the buffer length are dropped, but they still count toward
                     // rx_data_len, the payload length and the checksum, so framing stays in step.
@@ -168,21 +168,21 @@ namespace bintest
                         // checksum bytes are reserved.
                         if (rx_payload_length + 2 < rx_tlv.payload_length)
                         {
-                            bp_current_state = 4;  // max payload len not exceeded so more tags to come
+                            bp_current_state = BP_GET_TLV_TAG_STATE;  // max payload len not exceeded so more tags to come
                         }        
-                        else bp_current_state = 8; // We done with all the tags; now to wait for checksum!!
+                        else bp_current_state = BP_GET_CHECKSUM_STATE; // We done with all the tags; now to wait for checksum!!
                     }
                     break;
 
                     // Wait for CRC High Byte
-                case 8:
+                case BP_GET_CHECKSUM_STATE:
                     binary_protocol_timer_reset = true;
                     rx_tlv.bp_checksum = new_char;
-                    bp_current_state = 9;
+                    bp_current_state = BP_GET_CHECKSUM2_STATE;
                     break;
 
                     // Wait for CRC Low Byte
-                case 9:
+                case BP_GET_CHECKSUM2_STATE:
                     rx_tlv.bp_checksum = (ushort) (rx_tlv.bp_checksum << 8);
                     rx_tlv.bp_checksum = (ushort) (rx_tlv.bp_checksum | new_char);
 
@@ -230,14 +230,14 @@ namespace bintest
 
                     // Advances a 64-slot ring index. It wraps to 0 at 64.
                     next_rxtlv_in++;
-                    if (next_rxtlv_in >= 64) next_rxtlv_in = 0;
+                    if (next_rxtlv_in >= MAX_TLV_RX_MSGS) next_rxtlv_in = 0;
                     
-                    bp_current_state = 0;
+                    bp_current_state = BP_INACTIVE_STATE;
                     binary_cmd_in_progress = false;
                     break;
 
                 default:
-                    bp_current_state = 0;
+                    bp_current_state = BP_INACTIVE_STATE;
                     binary_cmd_in_progress = false;
                     break;
 
@@ -374,7 +374,7 @@ void handle_regression_test(ref REGRESSION_TEST_STRUCT test, string stat_str, bo
 
     // A failed version query means the device lacks the newer command set, so DTX and TX runs are
     // aborted. timer1 is paused while the modal box is shown.
-    if (!test.BP_RT[test.test_number].test_pass && tag == 0x4000)  // Fail on Get BP Version CASE 1 on every command
+    if (!test.BP_RT[test.test_number].test_pass && tag == BP_GET_BP_VERSION)  // Fail on Get BP Version CASE 1 on every command
     {
         if (test.Equals(DTX_rt) || test.Equals(TX_rt))
         {

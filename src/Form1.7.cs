@@ -37,7 +37,7 @@ namespace bintest
 
         // check device ID
 
-            if ((rx_tlv.dev_id != 0x53) && (rx_status_string == ""))
+            if ((rx_tlv.dev_id != TELVONIX_TRANSMITTER_ID) && (rx_status_string == ""))
             {
                 rx_status_string = "Device ID (" + rx_tlv.dev_id.ToString("X2") + "h) is NOT a Transmitter!";
                 no_errors = false;
@@ -1236,7 +1236,7 @@ namespace bintest
 
                     // This is the temperature reply. It uses the same five-ASCII-digit hundredths
                     // encoding as the MS value.
-                    case 0x4300:
+                    case BP_GET_TEMP:
                         u = (UInt32)((rx_tlv.data[0][0] - 0x30) * 10000);
                         u += (UInt32)((rx_tlv.data[0][1] - 0x30) * 1000);
                         u += (UInt32)((rx_tlv.data[0][2] - 0x30) * 100);
@@ -1271,7 +1271,7 @@ namespace bintest
                     // bytes 1 and 2 are the flag word, bytes 3 to 5 the NVP value, bytes 6 to 10
                     // the frequency, bytes 11 to 14 the detected bitrate and bytes 15 to 18 the
                     // OTA bitrate.
-                    case 0x4301:
+                    case BP_GET_STATUS_1:
                         b = rx_tlv.data[0][0];
                         MO_textBox.Text = b.ToString();
                         MO_textBox.Update();
@@ -1417,7 +1417,7 @@ namespace bintest
                         }
                         break;
 
-                    case 0x4302:
+                    case BP_GET_DETECTED_BITRATE:
                         u = (UInt32)(rx_tlv.data[0][0] << 24);
                         u |= (UInt32)(rx_tlv.data[0][1] << 16);
                         u |= (UInt32)(rx_tlv.data[0][2] << 8);
@@ -1454,7 +1454,7 @@ namespace bintest
                         }
                         break;
 
-                    case 0x4303:
+                    case BP_GET_DRAIN_V_AND_I:
                         us = (UInt16)((rx_tlv.data[0][0] << 8) | (rx_tlv.data[0][1] & 0xFF));
                         // A big-endian 16-bit value is divided by 1000. For example, 0x2EE0 is
                         // 12000, which shows as 12.000.
@@ -1480,7 +1480,7 @@ namespace bintest
                         }
                         break;
 
-                    case 0x4400:
+                    case BP_DTX_GET_CHANNEL:
                         b = rx_tlv.data[0][0];
                         // Only channels 1 to 3 mark the unit as dual. Any other value resets the
                         // channel to 0 and single mode. This choice decides how later single-value
@@ -1505,136 +1505,136 @@ namespace bintest
 // CHECK BP SET ACKS
 /////////
 
-                    case 0x5000:
+                    case BP_SAVE_CMD:
                         // Set acknowledgements only set a status message and leave no_errors true.
                         rx_status_string = "BP_SAVE_CMD  Cmd Acknowledged.";
                         break;
 
-                    case 0x5100:
+                    case BP_RECALL_CMD:
                         rx_status_string = "BP_RECALL_CMD  Cmd Acknowledged.";
                         break;
 
-                    case 0x5001:
+                    case BP_SET_MODE:
                         rx_status_string = "BP_SET_MODE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5002:
+                    case BP_SET_CF_BR:
                         rx_status_string = "BP_SET_CF_BR  Cmd Acknowledged.";
                         break;
 
-                    case 0x5003:
+                    case BP_SET_DATA_POL:
                         rx_status_string = "BP_SET_DATA_POL  Cmd Acknowledged.";
                         break;
 
-                    case 0x5004:
+                    case BP_SET_CLOCK_POL:
                         rx_status_string = "BP_SET_CLOCK_POL  Cmd Acknowledged.";
                         break;
 
-                    case 0x5005:
+                    case BP_SET_FREQ:
                         rx_status_string = "BP_SET_FREQ  Cmd Acknowledged.";
                         break;
 
-                    case 0x5006:
+                    case BP_SET_RAND_ON:
                         rx_status_string = "BP_SET_RAND_ON  Cmd Acknowledged.";
                         break;
 
-                    case 0x5007:
+                    case BP_SET_DIFF_ENCODE:
                         rx_status_string = "BP_SET_DIFF_ENCODE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5008:
+                    case BP_SET_RF_STATE:
                         rx_status_string = "BP_SET_RF_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5009:
+                    case BP_SET_CLOCK_SOURCE:
                         rx_status_string = "BP_SET_CLOCK_SOURCE  Cmd Acknowledged.";
                         break;
 
-                    case 0x500A:
+                    case BP_SET_INT_CLOCK:
                         rx_status_string = "BP_SET_INT_CLOCK  Cmd Acknowledged.";
                         break;
 
-                    case 0x500B:
+                    case BP_SET_DATA_SOURCE:
                         rx_status_string = "BP_SET_DATA_SOURCE  Cmd Acknowledged.";
                         break;
 
-                    case 0x500C:
+                    case BP_SET_INT_DATA:
                         rx_status_string = "BP_SET_INT_DATA  Cmd Acknowledged.";
                         break;
 
-                    case 0x500D:
+                    case BP_SET_FREQSTEP:
                         rx_status_string = "BP_SET_FREQSTEP  Cmd Acknowledged.";
                         break;
 
-                    case 0x500E:
+                    case BP_SET_VAR_POWER:
                         rx_status_string = "BP_SET_VAR_POWER  Cmd Acknowledged.";
                         break;
 
-                    case 0x500F:
+                    case BP_SET_VAR_POWER_NEW:
                         rx_status_string = "BP_SET_VAR_POWER_NEW  Cmd Acknowledged.";
                         break;
 
-                    case 0x5010:
+                    case BP_SET_HP_LEVEL:
                         rx_status_string = "BP_SET_HP_LEVEL  Cmd Acknowledged.";
                         break;
 
-                    case 0x5011:
+                    case BP_SET_LP_LEVEL:
                         rx_status_string = "BP_SET_LP_LEVEL  Cmd Acknowledged.";
                         break;
 
-                    case 0x5012:
+                    case BP_SET_LDPC_STATE:
                         rx_status_string = "BP_SET_LDPC_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5013:
+                    case BP_SET_CC_STATE:
                         rx_status_string = "BP_SET_CC_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5014:
+                    case BP_SET_MC_STATE:
                         rx_status_string = "BP_SET_MC_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5015:
+                    case BP_SET_CDE_STATE:
                         rx_status_string = "BP_SET_CDE_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5016:
+                    case BP_SET_CD_VALUE:
                         rx_status_string = "BP_SET_CD_VALUE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5017:
+                    case BP_SET_MS_VALUE:
                         rx_status_string = "BP_SET_MS_VALUE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5250:
+                    case BP_SET_AC_ENABLE:
                         rx_status_string = "BP_SET_AC_ENABLE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5251:
+                    case BP_SET_CF_DISABLE:
                         rx_status_string = "BP_SET_CF_DISABLE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5252:
+                    case BP_SET_RZ_STATE:
                         rx_status_string = "BP_SET_RZ_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5253:
+                    case BP_SET_OC_STATE:
                         rx_status_string = "BP_SET_OC_STATE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5254:
+                    case BP_SET_BP_PASSTHRU_ENABLE:
                         rx_status_string = "BP_SET_BP_PASSTHRU_ENABLE  Cmd Acknowledged.";
                         break;
 
-                    case 0x5400:
+                    case BP_DTX_SET_CHANNEL:
                         rx_status_string = "BP_DTX_SET_CHANNEL  Cmd Acknowledged.";
                         break;
 
-                    case 0x5401:
+                    case BP_SEND_ASCII_PASSTHRU_MSG:
                         rx_status_string = "BP_SEND_ASCII_PASSTHRU_MSG  Cmd Acknowledged.";
                         break;
 
-                    case 0x5402:
+                    case BP_ASCII_PASSTHRU_MSG:
                         rx_status_string = "BP_ASCII_PASSTHRU_MSG  received.";
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
@@ -1659,9 +1659,9 @@ namespace bintest
 // PROCESS OLD x.xx LEGACY COMMANDS
 /////////
 
-                    case 0x0100:
+                    case OLD_GET_DEVICE_PARTNUM:
                     // Both tags carry the same ASCII part-number text.
-                    case 0x2100:
+                    case TX_GET_DEVICE_PARTNUM:
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {

@@ -27,7 +27,7 @@ namespace bintest
             // Fixed frame layout: [0] header, [1] unit id, [2..3] payload length (big-endian),
             // [4..5] first tag (big-endian), [6] tag data length, [7..] tag data, then a 2-byte
             // checksum.
-            tlv_buffer[0] = 1;                      // 01. binprot header
+            tlv_buffer[0] = SOH;                     // 01. binprot header
             tlv_buffer[1] = BP_SND_ID;        // 2D's unit id, send id
 
             tx_tlv.dev_id = BP_SND_ID;
@@ -47,7 +47,7 @@ namespace bintest
             // are built the same way in both the current and legacy protocol.
             if (sender == BP_Get_BP_Version_button)
             {
-                BP_sent_msg_first_tag = 0x4000;     // binary protocol version tag
+                BP_sent_msg_first_tag = BP_GET_BP_VERSION;     // binary protocol version tag
                 tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                 tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
             }
@@ -1164,7 +1164,7 @@ namespace bintest
                 else if (sender == BP_Test_NAK_Response_button)
                 {   // NakChecksum test msg hdr, 0x0001 = cmd tag
                     // Tag 1 marks this frame for the corrupted checksum at the end of the method.
-                    BP_sent_msg_first_tag = 1;
+                    BP_sent_msg_first_tag = BP_NAK_TAG;
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
                     tx_msg_type = "Bad checksum (Nak) test";
@@ -1176,7 +1176,7 @@ namespace bintest
                     tlv_buffer[1] = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test
                     tx_tlv.dev_id = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test 
                     // Tag 2 carries no data. Only the wrong id matters for this test.
-                    BP_sent_msg_first_tag = 2;                  // 0x0002 = the byte placed here does nothing, just a test
+                    BP_sent_msg_first_tag = BP_NAK_BAD_ID_TAG;                 // 0x0002 = the byte placed here does nothing, just a test
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
                     tx_msg_type = "Bad ID (Nak Bad ID) test";
@@ -1239,7 +1239,7 @@ namespace bintest
 
                 if (sender == BP_Get_Model_Number_button)
                 {
-                    BP_sent_msg_first_tag = 0x0100;     // legacy get model number
+                    BP_sent_msg_first_tag = OLD_GET_DEVICE_PARTNUM;     // legacy get model number
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
                 }
@@ -1465,7 +1465,7 @@ namespace bintest
                 }
                 else if (sender == BP_Save_button)
                 {
-                    BP_sent_msg_first_tag = 0x0040;     // legacy save preset
+                    BP_sent_msg_first_tag = TX_SAVE_CMD;     // legacy save preset
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
 
@@ -1532,7 +1532,7 @@ namespace bintest
                 {
                     // The legacy mode is sent as a 16-bit one-bit mask chosen from the entered
                     // index.
-                    BP_sent_msg_first_tag = 0x0010;     // legacy set mode
+                    BP_sent_msg_first_tag = TX_SET_MODE;     // legacy set mode
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
 
@@ -1879,7 +1879,7 @@ namespace bintest
                 }
                 else if (sender == BP_Test_NAK_Response_button)
                 {   // NakChecksum test msg hdr, 0x0001 = cmd tag
-                    BP_sent_msg_first_tag = 1;
+                    BP_sent_msg_first_tag = BP_NAK_TAG;
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
                     tx_msg_type = "Bad checksum (Nak) test";
@@ -1890,7 +1890,7 @@ namespace bintest
                     tx_tlv.dev_id = BP_SND_ID + 1;        // 2D's incorrect unit id, intentional failure test 
                     // This legacy bad-id test is the same as in the current protocol: id+1 with a
                     // data-less tag 2.
-                    BP_sent_msg_first_tag = 2;                  // 0x0002 = the byte placed here does nothing, just a test
+                    BP_sent_msg_first_tag = BP_NAK_BAD_ID_TAG;                 // 0x0002 = the byte placed here does nothing, just a test
                     tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_first_tag & 0xff00) >> 8);
                     tlv_buffer[ptr_mar++] = (byte)(BP_sent_msg_first_tag & 0x00ff);
                     tx_msg_type = "Bad ID (Nak Bad ID) test";
@@ -1972,7 +1972,7 @@ namespace bintest
             tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_checksum & 0xff00) >> 8);
             // Tag 1 is the bad-checksum test. Masking with 0x0100 and then casting to byte always
             // gives 0, so the low checksum byte goes out as 0 and not as the computed value.
-            if (BP_sent_msg_first_tag == 1)     // special case clear nak sent only, deliver a BAD checksum for that msg
+            if (BP_sent_msg_first_tag == BP_NAK_TAG)    // special case clear nak sent only, deliver a BAD checksum for that msg
                 tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_checksum & 0x0100));
             else
                 tlv_buffer[ptr_mar++] = (byte)((BP_sent_msg_checksum & 0x00ff));

@@ -1089,7 +1089,7 @@ namespace bintest
         /* Receive state machine and the RX_tlv ring: handle_binary_cmd fills RX_tlv[next_rxtlv_in],
          * timer1 parses RX_tlv[next_rxtlv_out].
          */
-        private int bp_current_state = 0;
+        private int bp_current_state = BP_INACTIVE_STATE;
         private int next_rxtlv_in = 0;
         private int next_rxtlv_out = 0;
         private ushort last_received_BP_tag;
