@@ -2,7 +2,6 @@ namespace bintest {
     using System;
     using System.Drawing;
     using System.IO.Ports;
-    using System.Timers;
     using System.Windows.Forms;
 
     public partial class Form1 : Form {
@@ -90,9 +89,9 @@ namespace bintest {
         public struct BP_LDPC_NAME_TYPE {
             public byte code;
             public string code_name;
-            public BP_LDPC_NAME_TYPE(byte a, string b) {
-                this.code = a;
-                this.code_name = b;
+            public BP_LDPC_NAME_TYPE(byte code, string code_name) {
+                this.code = code;
+                this.code_name = code_name;
             }
         }
 
@@ -103,9 +102,9 @@ namespace bintest {
         public struct BP_TAG_NAME_TYPE {
             public ushort tag;
             public string tag_name;
-            public BP_TAG_NAME_TYPE(ushort a, string b) {
-                this.tag = a;
-                this.tag_name = b;
+            public BP_TAG_NAME_TYPE(ushort tag, string tag_name) {
+                this.tag = tag;
+                this.tag_name = tag_name;
             }
         }
 
@@ -127,10 +126,10 @@ namespace bintest {
             /// Being a struct, a copy taken out of an array and changed does not change the element
             /// in the array; write it back or change it in place.
             /// </summary>
-            public RT_ELEMENT_STRUCT(int tag, string tg_data, Button c, TextBox c1_data, TextBox c2_data, bool pass, bool get_c, bool dual, string stat) {
+            public RT_ELEMENT_STRUCT(int tag, string tg_data, Button button, TextBox c1_data, TextBox c2_data, bool pass, bool get_c, bool dual, string stat) {
                 this.test_tag = tag;
                 this.tag_data = tg_data;
-                this.test_button = c;
+                this.test_button = button;
                 this.c1_data_textbox = c1_data;
                 this.c2_data_textbox = c2_data;
                 this.test_pass = pass;
@@ -138,8 +137,8 @@ namespace bintest {
                 this.dual_cmd = dual;
                 this.Test_status = stat;
             }
-            public RT_ELEMENT_STRUCT(Enum tag, string tg_data, Button c, bool pass, bool get_c)
-                : this(Convert.ToInt32(tag), tg_data, c, null, null, pass, get_c, false, null) {
+            public RT_ELEMENT_STRUCT(Enum tag, string tg_data, Button button, bool pass, bool get_c)
+                : this(Convert.ToInt32(tag), tg_data, button, null, null, pass, get_c, false, null) {
             }
         }
 

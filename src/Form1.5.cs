@@ -883,9 +883,6 @@ namespace bintest
 			if (i >= resp_name.Length)
 				return;
 
-			string after_s = msg_data.Substring(resp_name[i].Length);
-			after_s = after_s.TrimStart(' ');
-
 			switch (resp_code[i])
 			{
 				case (int)DecodeGetInfoType.Firmware:
@@ -904,7 +901,7 @@ namespace bintest
 					HardwareRevision_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					HardwareRevision_textBox.Update();
 					break;
-				case (int)DecodeGetInfoType.BPArevision:
+				case (int)DecodeGetInfoType.ModelNumber:
 					ModelNumber_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					ModelNumber_textBox.Update();
 					break;
@@ -920,7 +917,7 @@ namespace bintest
 					ContractNumber_textBox.Text = msg_data.Substring(resp_name[i].Length);
 					ContractNumber_textBox.Update();
 					break;
-				case (int)DecodeGetInfoType.AVailableModes:
+				case (int)DecodeGetInfoType.AvailableModes:
 					Available_Modes_textBox.Text = "";
 					Available_Modes_textBox.Update();
 					break;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using Microsoft.Win32;
 
 namespace bintest
 {

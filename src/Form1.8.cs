@@ -2,7 +2,6 @@ namespace bintest
 {
     using System;
     using System.IO.Ports;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class Form1 : Form

@@ -1140,11 +1140,11 @@ namespace bintest
             FPGA,
             Serial,
             HardwarePCBREV,
-            BPArevision,
+            ModelNumber,
             CustomerPN,
             CustomerName,
             ContractNumber,
-            AVailableModes,
+            AvailableModes,
             FreqBands,
             BPVersion
         }
@@ -1161,7 +1161,7 @@ namespace bintest
             (int)DecodeGetInfoType.Firmware, (int)DecodeGetInfoType.FPGA, (int)DecodeGetInfoType.Serial,
             (int)DecodeGetInfoType.CustomerPN, (int)DecodeGetInfoType.CustomerName,
             (int)DecodeGetInfoType.ContractNumber, (int)DecodeGetInfoType.HardwarePCBREV,
-            (int)DecodeGetInfoType.BPArevision, (int)DecodeGetInfoType.AVailableModes,
+            (int)DecodeGetInfoType.ModelNumber, (int)DecodeGetInfoType.AvailableModes,
             (int)DecodeGetInfoType.FreqBands, (int)DecodeGetInfoType.BPVersion
         };
 
@@ -1331,7 +1331,7 @@ namespace bintest
         */
 
         // Legacy Regression Test Stuctures, Enums, and Endums
-        public enum LEGACY_RT_ElEMENTS
+        public enum LEGACY_RT_ELEMENTS
         {
             TEST_LEG_PCMFM,
             TEST_LEG_SOQPSK,
@@ -1360,35 +1360,35 @@ namespace bintest
             TEST_LEG_FNC_UNPLUG_RECONN
         };
         /// <summary>
-        /// Entries must stay in LEGACY_RT_ElEMENTS order, so that entry i carries the enum member
+        /// Entries must stay in LEGACY_RT_ELEMENTS order, so that entry i carries the enum member
         /// with value i. The list has 25 entries for 25 members.
         /// </summary>
         public static RT_ELEMENT_STRUCT[] legacy_rt_elements = { 
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_PCMFM, "PCMFM", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_SOQPSK, "SOQPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_QPSK, "QPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_AQPSK, "AQPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_OQPSK, "OQPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_UQPSK, "UQPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_AUQPSK, "AUQPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_BPSK, "BPSK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_SQPN, "SQPN", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_MHCPM, "MHCPM", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_STDN, "STDN", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_AFM, "AFM", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_DPM62_5, "DPM62_5", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_DPM125, "DPM125_5", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_DPM250, "DPM250", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_DPM100, "DPM100", null, false, false ),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_DPM200, "DPM200", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_DPM400, "DPM500", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_NAK, "NAK", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_INV_TAG, "INV_TAG", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_INV_TAG_DATA, "INV_TAG_DATA", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_INV_TAG_LEN, "INV_TAG_LEN", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_TAG_LIMIT, "TAG_LIMIT", null, false, false),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_TIMEOUT, "TIMEOUT", null, false, false ),
-            new RT_ELEMENT_STRUCT( LEGACY_RT_ElEMENTS.TEST_LEG_FNC_UNPLUG_RECONN, "UNPLUG_&_RECON", null, false, false)
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_PCMFM, "PCMFM", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_SOQPSK, "SOQPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_QPSK, "QPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_AQPSK, "AQPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_OQPSK, "OQPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_UQPSK, "UQPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_AUQPSK, "AUQPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_BPSK, "BPSK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_SQPN, "SQPN", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_MHCPM, "MHCPM", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_STDN, "STDN", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_AFM, "AFM", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_DPM62_5, "DPM62_5", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_DPM125, "DPM125_5", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_DPM250, "DPM250", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_DPM100, "DPM100", null, false, false ),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_DPM200, "DPM200", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_DPM400, "DPM500", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_NAK, "NAK", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_INV_TAG, "INV_TAG", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_INV_TAG_DATA, "INV_TAG_DATA", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_INV_TAG_LEN, "INV_TAG_LEN", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_TAG_LIMIT, "TAG_LIMIT", null, false, false),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_TIMEOUT, "TIMEOUT", null, false, false ),
+            new RT_ELEMENT_STRUCT( LEGACY_RT_ELEMENTS.TEST_LEG_FNC_UNPLUG_RECONN, "UNPLUG_&_RECON", null, false, false)
         };
 
         // TX Regression Test Stuctures, Enums, and Endums
