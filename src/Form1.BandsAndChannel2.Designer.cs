@@ -4,7 +4,7 @@ namespace bintest
     public partial class Form1 : System.Windows.Forms.Form
     {
         
-        private void InitializeComponentPart3() {
+        private void InitializeBandAndChannel2Controls() {
             // 
             // label10
             // 

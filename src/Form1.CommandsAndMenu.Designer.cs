@@ -9,7 +9,7 @@ namespace bintest
     public partial class Form1 : Form
     {
 
-        private void InitializeComponentPart4()
+        private void InitializeCommandControlsAndMenu()
         {
 
 //
