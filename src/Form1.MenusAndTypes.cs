@@ -25,8 +25,7 @@ namespace bintest {
                 this.mbox_Leg_cmds.Message_Box_textBox.ReadOnly = true;
                 // A fixed-width font keeps the padded name, code and comment columns of the
                 // reference list aligned.
-                Font font = new Font("Courier New", 10F, FontStyle.Regular, GraphicsUnit.Point, 0);
-                this.mbox_Leg_cmds.Font = font;
+                this.mbox_Leg_cmds.Font = new Font("Courier New", 10F, FontStyle.Regular, GraphicsUnit.Point, 0);
                 this.mbox_Leg_cmds.Message_Box_textBox.Lines = lines;
                 this.mbox_Leg_cmds.Show();
             }

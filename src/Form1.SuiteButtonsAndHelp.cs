@@ -52,10 +52,7 @@ namespace bintest
 			// The newline is added only to the logged copy; the display array already holds the
 			// line without it.
 			tstr = tstr + "\n";	  // add CR
-			char [] tarray = new char[512] ;
-			// ToCharArray returns a new array, so the 512-element allocation above is replaced and
-			// its size places no limit on line length.
-			tarray = tstr.ToCharArray(); 
+			char [] tarray = tstr.ToCharArray(); 
 			// Each char is cast to a single byte, so only characters below 256 are written as-is;
 			// any higher code point keeps only its low byte in the log.
 			for (int i = 0 ; i < tarray.Length ; i++)  BP_filestream.WriteByte ( (Byte) tarray[i] );
@@ -101,8 +98,7 @@ namespace bintest
           {
           
 			tstr = tstr + "\n";	  // add CR
-			char [] tarray = new char[512] ;
-			tarray = tstr.ToCharArray(); 
+			char [] tarray = tstr.ToCharArray(); 
 			for (int i = 0 ; i < tarray.Length ; i++)  BP_filestream.WriteByte ( (Byte) tarray[i] );
 		   
 		   }
