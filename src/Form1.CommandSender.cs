@@ -1157,8 +1157,8 @@ namespace bintest
                     for (j = 0; j < ASCII_Send_Data_textBox.TextLength; j++)
                         tlv_buffer[ptr_mar++] = (byte)ASCII_Send_Data_textBox.Text[j];
 
-                    tlv_buffer[ptr_mar++] = 0x0d;
-                    tlv_buffer[ptr_mar++] = 0x0a;
+                    tlv_buffer[ptr_mar++] = CR;
+                    tlv_buffer[ptr_mar++] = LF;
                 }
                 else if (sender == BP_Test_NAK_Response_button)
                 {   // NakChecksum test msg hdr, 0x0001 = cmd tag

@@ -309,22 +309,22 @@ namespace bintest
 			{
 				switch (value)
 				{
-					case (int)(Keys.A):
+					case (int)Keys.A:
 						aboutToolStripMenuItem_Click(null, null);
 						break;
-					case (int)(Keys.C):
+					case (int)Keys.C:
 						legacyCmdsListToolStripMenuItem_Click(null, null);
 						break;
-					case (int)(Keys.G):
+					case (int)Keys.G:
 						getCmdsListToolStripMenuItem_Click(null, null);
 						break;
-					case (int)(Keys.S):
+					case (int)Keys.S:
 						setCmdsListToolStripMenuItem_Click(null, null);
 						break;
-					case (int)(Keys.T):
+					case (int)Keys.T:
 						Show_Term_Window_checkBox_Click(null, null);
 						break;
-					case (int)(Keys.X):
+					case (int)Keys.X:
 						exitToolStripMenuItem_Click(null, null);
 						break;
 					default:
@@ -339,16 +339,16 @@ namespace bintest
 				{
 					switch (value)
 					{
-						case (int)(Keys.B):
+						case (int)Keys.B:
 							BT_SerialPort.WriteLine("SU PASSWORD_PLACEHOLDER_1");
 							break;
-						case (int)(Keys.M):
+						case (int)Keys.M:
 							BT_SerialPort.WriteLine("SU PASSWORD_PLACEHOLDER_2");
 							break;
-						case (int)(Keys.S):
+						case (int)Keys.S:
 							BT_SerialPort.WriteLine("SU PASSWORD_PLACEHOLDER_3");
 							break;
-						case (int)(Keys.Z):
+						case (int)Keys.Z:
 							BT_SerialPort.WriteLine("SU PASSWORD_PLACEHOLDER_4");
 							break;
 						default:
@@ -358,12 +358,12 @@ namespace bintest
 			}
 			else if (modifiers == (Keys.Shift | Keys.Control | Keys.Alt))
 			{
-				if (value == (int)(Keys.M) && magic_is_real)
+				if (value == (int)Keys.M && magic_is_real)
 				{
 					magic_is_real = false;
 					Magic_is_real_label.Visible = false;
 				}
-				else if (value == (int)(Keys.M) && !magic_is_real)
+				else if (value == (int)Keys.M && !magic_is_real)
 				{
 					magic_is_real = true;
 					Magic_is_real_label.Visible = true;
@@ -833,9 +833,9 @@ namespace bintest
 					}
 					else
 					{
-						// Backspace (8) removes the last buffered character instead of being
+						// Backspace removes the last buffered character instead of being
 						// stored. On an empty buffer it does nothing.
-						if (sprx_tchar == 8)
+						if (sprx_tchar == BS)
 						{
 							if (Devicedata.Length > 0)
 								Devicedata = Devicedata.Substring(0, Devicedata.Length - 1);

@@ -187,7 +187,7 @@ namespace bintest
                         {
                             // The serial number stops at the first LF, CR or NUL, so trailing
                             // terminators never reach the text box.
-                            if ((rx_tlv.data[0][i] == 0x0A) || (rx_tlv.data[0][i] == 0x0D) || (rx_tlv.data[0][i] == 0x00))
+                            if ((rx_tlv.data[0][i] == LF) || (rx_tlv.data[0][i] == CR) || (rx_tlv.data[0][i] == NULL_CHAR))
                                 break;
                             tmp_str = tmp_str + (Char)rx_tlv.data[0][i];
                         }
@@ -1675,7 +1675,7 @@ namespace bintest
                         tmp_str = "";
                         for (i = 0; i < rx_tlv.len[0]; i++)
                         {
-                            if ((rx_tlv.data[0][i] == 0x0A) || (rx_tlv.data[0][i] == 0x0D) || (rx_tlv.data[0][i] == 0x00))
+                            if ((rx_tlv.data[0][i] == LF) || (rx_tlv.data[0][i] == CR) || (rx_tlv.data[0][i] == NULL_CHAR))
                                 break;
                             tmp_str = tmp_str + (Char)rx_tlv.data[0][i];
                         }
