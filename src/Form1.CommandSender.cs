@@ -1559,7 +1559,7 @@ namespace bintest
                         case 3: pn_hold = 0x0008; break;
                         case 4: pn_hold = 0x0010; break;
                         case 5: pn_hold = 0x0020; break;
-                        case 6: pn_hold = (UInt16)(OLD_BP_CARRIER_ONLY_MODE_BIT); break;
+                        case 6: pn_hold = OLD_BP_CARRIER_ONLY_MODE_BIT; break;
                         case 7: pn_hold = 0x0080; break;
                         case 8: pn_hold = 0x0100; break;
                         case 9: pn_hold = 0x0040; break;
