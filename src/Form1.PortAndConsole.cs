@@ -130,7 +130,7 @@ namespace bintest
 				binary_protocol_timer_reset = false;
 			}
 			//BP message is timed out, reset flag
-			else if (binary_cmd_in_progress && ((elapsed_ms - binary_protocol_timer_count) > 150))
+			else if (binary_cmd_in_progress && ((elapsed_ms - binary_protocol_timer_count) > BINARY_PROTOCOL_TIMEOUT_TIME))
 			{
 				binary_cmd_in_progress = false;
 				bp_current_state = BP_INACTIVE_STATE;
