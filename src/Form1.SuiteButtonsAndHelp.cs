@@ -37,6 +37,15 @@ namespace bintest
             return foundname;
         }
 
+        // Opens the suite log at regression_test_fname. When it cannot be made, the Tx status
+        // says so and the caller does not start the suite.
+        bool create_regression_test_log()
+        {
+            try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
+            catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return false; }
+            return true;
+        }
+
         void add_line_to_BP_tx_display(ref String tstr)
         {
          
@@ -222,8 +231,7 @@ namespace bintest
                          // second produce the same file name.
                          regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                         try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
-                         catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
+                         if (!create_regression_test_log()) return;
           
 
                         // Header lines end in "\n\r", unlike the "\n" used for the abort message
@@ -354,8 +362,7 @@ namespace bintest
 
                         regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                         try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
-                         catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
+                         if (!create_regression_test_log()) return;
           
 
                         message = "TX Regression Test\n\r";
@@ -467,8 +474,7 @@ namespace bintest
 
                         regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                        try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
-                        catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
+                        if (!create_regression_test_log()) return;
           
 
                         message = "DTX Regression Test\n\r";
@@ -576,8 +582,7 @@ namespace bintest
 
                         regression_test_fname = Current_Data_Path_textBox.Text + regression_test_fname + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".log";
 
-                         try { RT_filestream = File.Create(regression_test_fname); }     // equiv of "w"
-                         catch (Exception) { Last_BP_Tx_Message_Status_textBox.Text = "Cannot create " + regression_test_fname + ", Test NOT started"; return; }
+                         if (!create_regression_test_log()) return;
           
 
                         message = "Basic Regression Test\n\r";
